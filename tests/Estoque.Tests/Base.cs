@@ -1,0 +1,23 @@
+using System.Globalization;
+using System.Threading;
+using Mestre.classes;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Estoque.Tests
+{
+    // Prepara o que o Main do programa prepara: cultura pt-BR e a janela principal.
+    public abstract class Base
+    {
+        protected static readonly comandos_sql Banco = new comandos_sql();
+
+        protected Base()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+            Mestre.Properties.Settings.Default.SettingEmpresa = 1;
+            Mestre.Properties.Settings.Default.SettingUsuario = "ADMIN";
+            if (Mestre.Ge_00_00.mestre == null)
+                new Mestre.Ge_00_00();
+        }
+    }
+}
