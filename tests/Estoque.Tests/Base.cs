@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Reflection;
 using System.Threading;
 using Mestre.classes;
 
@@ -18,6 +19,24 @@ namespace Estoque.Tests
             Mestre.Properties.Settings.Default.SettingUsuario = "ADMIN";
             if (Mestre.Ge_00_00.mestre == null)
                 new Mestre.Ge_00_00();
+        }
+
+        // Os manipuladores e campos das telas são privados: os testes os alcançam por reflexão.
+        protected static object Chama(object alvo, string metodo, params object[] argumentos)
+        {
+            try
+            {
+                return alvo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(alvo, argumentos);
+            }
+            catch (TargetInvocationException erro)
+            {
+                throw erro.InnerException;
+            }
+        }
+
+        protected static T Campo<T>(object alvo, string nome)
+        {
+            return (T)alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(alvo);
         }
     }
 }
