@@ -1,6 +1,4 @@
 using Mestre.classes;
-using Mestre.Oficina.Controles;
-using Meus_Controles.Componentes;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -11,16 +11,7 @@ using estoque;
 using Meus_Controles;
 using Npgsql;
 using padrao;
-using static Meus_Controles.Classes.Classes;
-using static Meus_Controles.Funcoes_auxiliares;
-using static padrao.Funcoes;
 using DateTime = System.DateTime;
-using static Mestre.DAO.Objetos;
-using static Mestre.DAO.Sql;
-using static Mestre.DAO.Dados;
-using static Mestre.Classes.Dados;
-using static Mestre.DAO.Tabela;
-using static padrao.Funcoes;
 
 namespace estoque {
     /// <summary>Movimentação do produto</summary>

@@ -35,6 +35,7 @@ namespace Mestre
             menuPrincipal.Items.Add(menuEstoque);
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
+            AdicionaTela("Movimentação por produto", () => new estoque.Et_05_00());
         }
 
         private void AdicionaTela(string texto, Func<Form> cria)
