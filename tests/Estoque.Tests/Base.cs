@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
 using System.Reflection;
 using System.Threading;
 using Mestre.classes;
@@ -17,6 +20,7 @@ namespace Estoque.Tests
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
             Mestre.Properties.Settings.Default.SettingEmpresa = 1;
             Mestre.Properties.Settings.Default.SettingUsuario = "ADMIN";
+            VigiaMensagens();
             if (Mestre.Ge_00_00.mestre == null)
                 new Mestre.Ge_00_00();
         }
@@ -32,6 +36,32 @@ namespace Estoque.Tests
             {
                 throw erro.InnerException;
             }
+        }
+
+        // Textos das caixas de mensagem que apareceram; cada uma é fechada com a próxima resposta
+        // da fila Respostas (ou OK/Sim quando a fila está vazia).
+        protected static readonly List<string> Mensagens = new List<string>();
+        protected static readonly Queue<DialogResult> Respostas = new Queue<DialogResult>();
+        [System.ThreadStatic]
+        private static System.Windows.Forms.Timer vigia;
+
+        protected static void VigiaMensagens()
+        {
+            Mensagens.Clear();
+            Respostas.Clear();
+            if (vigia != null)
+                return;
+            vigia = new System.Windows.Forms.Timer { Interval = 50 };
+            vigia.Tick += (s, e) =>
+            {
+                foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Mensagens.Add(string.Join(" ", caixa.Controls.Cast<Control>().Select(c => c.Text)) + " " + caixa.Text);
+                    caixa.DialogResult = Respostas.Count > 0 ? Respostas.Dequeue() : DialogResult.Yes;
+                    caixa.Close();
+                }
+            };
+            vigia.Start();
         }
 
         protected static T Campo<T>(object alvo, string nome)
