@@ -56,7 +56,8 @@ namespace Estoque.Tests
             {
                 foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
-                    Mensagens.Add(string.Join(" ", caixa.Controls.Cast<Control>().Select(c => c.Text)) + " " + caixa.Text);
+                    // O texto fica num campo privado da caixa de mensagem do Mono.
+                    Mensagens.Add(caixa.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(caixa) + " " + caixa.Text);
                     caixa.DialogResult = Respostas.Count > 0 ? Respostas.Dequeue() : DialogResult.Yes;
                     caixa.Close();
                 }
