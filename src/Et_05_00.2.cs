@@ -445,6 +445,7 @@ namespace estoque
                     // the current culture's format.
                     movimentacaoBindingSource.Filter = " lancamento >= '" + data_inicial.Value.Date.ToString() + "' AND " +
                                                         " lancamento <='" + data_final.Value.Date.AddDays(1).AddSeconds(-1).ToString() + "'" + filtro_atualizou_estoque;
+                    grid31.DataSource = null; // no Mono as colunas só se ligam à nova tabela religando a grade
                     grid31.DataSource = movimentacaoBindingSource;
                     // Setting the position to the last row selects the most recent movement.
                     movimentacaoBindingSource.Position = grid31.Rows.Count;

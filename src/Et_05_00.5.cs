@@ -689,8 +689,6 @@ namespace estoque {
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "reload_page.png");
-            this.imageList1.Images.SetKeyName(1, "relatorio.gif");
             // 
             // label9
             // 
@@ -970,9 +968,6 @@ namespace estoque {
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList2.Images.SetKeyName(0, "reload_page.png");
-            this.imageList2.Images.SetKeyName(1, "relatorio.gif");
-            this.imageList2.Images.SetKeyName(2, "Excel-icon.png");
             // 
             // btn_txt
             // 
