@@ -7,23 +7,8 @@ using padrao;
 using Mestre;
 using dataset;
 using Mestre.classes;
-using CrystalDecisions.Shared;
-using Microsoft.VisualBasic;
-using Npgsql;
-using System.Data.Common;
-using padrao.Properties;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using System.Windows.Forms.DataVisualization.Charting;
-using Mestre.relatorios;
 using System.Windows.Forms;
 using Meus_Controles;
-using System.Xml.Schema;
-using System.Web;
-using System.Web.Services;
-using System.Web.Services.Protocols;
-using nota;
-using financeiro;
 
 
 namespace estoque
@@ -32,6 +17,11 @@ namespace estoque
     {
         private void Et_05_10_Load(object sender, EventArgs e)
         {
+            // Os produtos da empresa, todos marcados.
+            DataTable dt = new comandos_sql().RetornaDataSet("SELECT codigo, nome, quantidade, true AS selecionado FROM estoque WHERE empresa_id = @p0 ORDER BY codigo", Empresa_id).Tables[0];
+            dt_todos_estoque.Merge(dt);
+            dt_lista.Merge(dt);
+            cbFiltroRel.SelectedIndex = 0;
         }
 
         private void label15_Click(object sender, EventArgs e)
