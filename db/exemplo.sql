@@ -225,3 +225,8 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
  setval(pg_get_serial_sequence('diversos_enderecos', 'record_id'), (SELECT max(record_id) FROM diversos_enderecos)),
  setval(pg_get_serial_sequence('estoque', 'record_id'), (SELECT max(record_id) FROM estoque)),
  setval(pg_get_serial_sequence('produtos_receita', 'record_id'), (SELECT max(record_id) FROM produtos_receita));
+
+-- Et_05_10 (opções de impressão da movimentação)
+-- a product with negative stock (the quantity filter shows all, > 0, < 0 and = 0; PROC01 has 0)
+INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu, peso_liquido, peso, cf, cfo_saida, aliquota_pis, aliquota_cofins, icmsv, qtd_estocagem) VALUES
+ (8001, 1, '8001', '', 'FITA VEDA ROSCA 18MM X 10M', true, 0, 1, 1, 1, 1, -4, 2.10, 2.10, false, 'TIGRE', 0, 2, 0.02, 0.02, '3919.10.00', '5102', 1.65, 7.6, 18, 1);

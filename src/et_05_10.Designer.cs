@@ -96,9 +96,18 @@ namespace estoque
             this.painelGradiente_Controles.Location = new System.Drawing.Point(0, 0);
             this.painelGradiente_Controles.Size = new System.Drawing.Size(760, 38);
             // 
+            // pictureBox_helpControles
+            // 
+            this.pictureBox_helpControles.Visible = false;
+            // 
             // label_Controles
             // 
+            this.label_Controles.Location = new System.Drawing.Point(30, 10);
             this.label_Controles.Text = "OPÇÕES DE IMPRESSÃO";
+            // 
+            // checkBox_controles
+            // 
+            this.checkBox_controles.Visible = false;
             // 
             // panel_form
             // 
