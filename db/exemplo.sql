@@ -253,3 +253,8 @@ INSERT INTO nota_item (empresa_id, modelo_nota, nota, uso, item, codigo, cfo, qu
  (1, 55, 7201, 1, 1, '7001', '1102', 100, 2.00, 100),
  (1, 55, 7203, 1, 1, '7001', '1102', 50, 2.60, 50),
  (1, 55, 7204, 1, 1, '7001', '5102', 20, 3.50, 20);
+
+-- Et_05_10 (opções de impressão da movimentação)
+-- a product with negative stock (the quantity filter shows all, > 0, < 0 and = 0; PROC01 has 0)
+INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu, peso_liquido, peso, cf, cfo_saida, aliquota_pis, aliquota_cofins, icmsv, qtd_estocagem) VALUES
+ (8001, 1, '8001', '', 'FITA VEDA ROSCA 18MM X 10M', true, 0, 1, 1, 1, 1, -4, 2.10, 2.10, false, 'TIGRE', 0, 2, 0.02, 0.02, '3919.10.00', '5102', 1.65, 7.6, 18, 1);
