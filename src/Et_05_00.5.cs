@@ -714,7 +714,6 @@ namespace estoque {
             this.botaoGrad23.CorPadrao = System.Drawing.Color.White;
             this.botaoGrad23.Cursor = System.Windows.Forms.Cursors.Hand;
             this.botaoGrad23.Degrade = true;
-            this.botaoGrad23.ImageIndex = 0;
             this.botaoGrad23.ImageList = this.imageList1;
             this.botaoGrad23.Location = new System.Drawing.Point(11776, 16);
             this.botaoGrad23.Margin = new System.Windows.Forms.Padding(6, 3, 6, 3);
