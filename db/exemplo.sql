@@ -228,13 +228,16 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
 
 -- Et_05_00 (movimentação por produto)
 -- produto 7001: compras com nota, vendas com e sem nota; o estoque gravado (94) difere do saldo da movimentação (100)
+INSERT INTO diversos (record_id, nome, cgc_cic) VALUES (7005, 'FIXADORES BRASIL LTDA', '78.123.456/0001-40');
+INSERT INTO empresa_clientes (empresa_id, cliente_id, rota, horario_entrega, tipo_cadastro) VALUES (1, 7005, '', '', 2);
+
 INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu, peso_liquido, peso, cf, cfo_saida, aliquota_pis, aliquota_cofins, icmsv, qtd_estocagem) VALUES
  (7001, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', true, 0, 1, 1, 1, 3, 94, 2.10, 2.10, false, 'CISER', 0, 2, 0.005, 0.005, '7318.16.00', '5102', 1.65, 7.6, 18, 1);
 
 INSERT INTO pedido (empresa_id, uso, pedido, cliente_id, emissao, entrega, lancamento, hora, situacao, caixa, atualizou_estoque, itens, total_pedido, tipo, destino) VALUES
- (1, 1, 7101, 5, '2026-10-01 09:00:00', '2026-10-02 09:00:00', '2026-10-01 09:00:00', '09:00:00', true, true, true, 1, 200.00, 1, 1),
+ (1, 1, 7101, 7005, '2026-10-01 09:00:00', '2026-10-02 09:00:00', '2026-10-01 09:00:00', '09:00:00', true, true, true, 1, 200.00, 1, 1),
  (1, 1, 7102, 2, '2026-10-05 10:00:00', '2026-10-06 10:00:00', '2026-10-05 10:00:00', '10:00:00', true, true, true, 1, 105.00, 1, 1),
- (1, 1, 7103, 5, '2026-11-20 15:00:00', '2026-11-21 15:00:00', '2026-11-20 15:00:00', '15:00:00', true, true, true, 1, 130.00, 1, 1),
+ (1, 1, 7103, 7005, '2026-11-20 15:00:00', '2026-11-21 15:00:00', '2026-11-20 15:00:00', '15:00:00', true, true, true, 1, 130.00, 1, 1),
  (1, 1, 7104, 3, '2026-12-01 11:00:00', '2026-12-02 11:00:00', '2026-12-01 11:00:00', '11:00:00', true, true, true, 1, 70.00, 1, 1);
 
 INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, codigo1, produto, marca, quantidade, unitario, operacao, atualizou_estoque, cfo, tabela, unidade, unidade_nro, estoque_id, tipo, recebido) VALUES

@@ -423,6 +423,7 @@ namespace estoque
                     " AND pi.empresa_id = e.empresa_id "+
                     " AND p.empresa_id = p.empresa_id AND p.pedido = pi.pedido AND p.uso = pi.uso " +
                     " AND p.emissao BETWEEN '" + data_inicial.Value.Date + "' AND '" + data_final.Value.Date + "'").Tables[0];
+                dtProdutos = dtProdutos.DefaultView.ToTable(true, "codigo"); // um produto uma vez só: a consulta traz um por item
 
                 // dt_produto_movimentacao is replaced for each product, so after the export it
                 // holds only the last product's rows.
