@@ -322,6 +322,59 @@ namespace Estoque.Tests
             }
         }
 
+        // Uma linha como a consulta da movimentação a traz (saídas já com a quantidade negativa).
+        private static void Linha(DataTable tabela, int uso, bool operacao, double quantidade, double valor = 0, string cfo = "", string observacao = "",
+            double desconto = 0, int teto = 0, bool atualizou = true, bool situacao = true, bool caixa = true, string tipo = "")
+        {
+            tabela.Rows.Add(tabela.Rows.Count + 1, uso, operacao, quantidade, valor, valor, cfo, observacao, desconto, teto, atualizou, situacao, caixa, tipo, 0, 0.0, -1.0, 1, 0);
+        }
+
+        [Fact]
+        public void SaldoECustoMedioSeguemCadaTipoDeMovimento()
+        {
+            Et_05_00 tela = AbrePeloMenu();
+            try
+            {
+                Carrega(tela, "7001");
+                DataTable t = new DataTable();
+                foreach (string coluna in "pedido:int uso:int operacao:bool quantidade_pedido:double valor:double unitario:double cfo:string observacao:string desconto:double teto:int atualizou_estoque:bool situacao:bool caixa:bool tipo_movimentacao:string nota:int qtde_atual:double custo_medio:double abc:int frete:double".Split(' '))
+                    t.Columns.Add(coluna.Split(':')[0], new[] { typeof(int), typeof(bool), typeof(double), typeof(string) }.First(c => c.Name.StartsWith(coluna.Split(':')[1], StringComparison.OrdinalIgnoreCase)));
+                Linha(t, 5, true, 10, desconto: 10);                         // acerto com custo: o desconto é o novo custo
+                Linha(t, 1, true, 10, 16, "1102");                           // compra: (10 x 10 + 10 x 16) / 20
+                Linha(t, 1, true, 5, 99, "5949");                            // entrada de CFOP 4000 ou mais: custo fica
+                Linha(t, 1, true, 5, 50, "1202", tipo: "DEVOLUCAO DE VENDA"); // devolução não entra no custo
+                Linha(t, 1, false, -10, 30, "5102");                         // venda
+                Linha(t, 5, true, -4, observacao: "ACERTO AUTOMATICO");      // o sinal decide a direção
+                Linha(t, 2, true, 4, 20);                                    // entrada de mercadoria: (16 x 13 + 4 x 20) / 20
+                Linha(t, 17, true, 0, 15);                                   // acerto de custo médio
+                Linha(t, 19, false, -100, desconto: 3);                      // ordem de produção mostra o desconto como quantidade
+                Linha(t, 19, false, -5, teto: 4);                            // ordem de produção de cor: sai da lista
+                Linha(t, 1, false, -7, 30, "5102", atualizou: false, situacao: false);
+                Linha(t, 1, false, -7, 30, "5102", atualizou: false, caixa: false);
+                Linha(t, 5, false, -1, observacao: "ACERTO PARA ZERAR ESTOQUE");
+                Linha(t, 1, false, -2, 30, "5102");                          // saldo negativo zera o custo
+                t.AcceptChanges();   // como vem do banco
+                tela.dt_produto_movimentacao = t;
+                Chama(tela, "CalculaCustoMedio_Quantidade");
+
+                Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 11, 12, 13, 14 }, t.Rows.Cast<DataRow>().Select(r => (int)r["pedido"]));
+                Assert.Equal(new[] { 10.0, 20, 25, 30, 20, 16, 20, 20, 17, 17, 17, 0, -2 }, t.Rows.Cast<DataRow>().Select(r => (double)r["qtde_atual"]));
+                // custo médio nas linhas em que o cálculo o escreve
+                Assert.Equal(new[] { 10.0, 13, 13, 13, 13, 14.4, 15, 15, 15, 15, 0 },
+                    new[] { 0, 1, 2, 4, 5, 6, 7, 9, 10, 11, 12 }.Select(i => Math.Round((double)t.Rows[i]["custo_medio"], 6)));
+                Assert.Equal(false, t.Rows[5]["operacao"]);
+                Assert.Equal(3.0, t.Rows[8]["quantidade_pedido"]);
+                Assert.Equal("ORDEM DE PRODUÇAO", t.Rows[8]["tipo_movimentacao"]);
+                Assert.Equal(new object[] { 0.0, "ORÇAMENTO" }, new[] { t.Rows[9]["quantidade_pedido"], t.Rows[9]["observacao"] });
+                Assert.Equal("PEDIDO FECHADO", t.Rows[10]["observacao"]);
+                Assert.Equal(-17.0, t.Rows[11]["quantidade_pedido"]);
+            }
+            finally
+            {
+                tela.Close();
+            }
+        }
+
         [Fact]
         public void CoresMudamVoltamAoPadraoESaoSalvasParaAProximaVez()
         {
