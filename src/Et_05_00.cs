@@ -56,6 +56,7 @@ namespace estoque
             group_cores.Location = new Point(x_group_cores, group_cores.Location.Y);
             group_alinhar.Location = new Point(x_group_alinhar, group_alinhar.Location.Y);
             panelColunas.Location = new Point(x_group_colunas, panelColunas.Location.Y);
+            btn_txt.Top = btn_alinhar.Top = btn_exporta_excel.Top; // no Mono a âncora não move os botões escondidos
         }
 
         private void carrega_unidades()

@@ -507,6 +507,7 @@ namespace Estoque.Tests
             try
             {
                 Assert.True(Campo<BotaoGrad2>(tela, "btn_txt").Visible);
+                Assert.Equal(Campo<BotaoGrad2>(tela, "btn_exporta_excel").Top, Campo<BotaoGrad2>(tela, "btn_txt").Top);   // na fila de botões, não atrás da grade
                 Campo<DateTimePicker>(tela, "data_inicial").Value = Setembro;
                 Campo<DateTimePicker>(tela, "data_final").Value = Dezembro;
                 // a pasta vem escolhida no diálogo, que se fecha com OK
