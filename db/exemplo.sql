@@ -227,24 +227,24 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
  setval(pg_get_serial_sequence('produtos_receita', 'record_id'), (SELECT max(record_id) FROM produtos_receita));
 
 -- Et_05_00 (movimentação por produto)
--- produto 7001: compras com nota, vendas com e sem nota; o estoque gravado (94) difere do saldo da movimentação (100)
+-- produto 7001 (vendido a quilo): compras com nota, vendas com e sem nota; o estoque gravado (94) difere do saldo da movimentação (99,5)
 INSERT INTO diversos (record_id, nome, cgc_cic) VALUES (7005, 'FIXADORES BRASIL LTDA', '78.123.456/0001-40');
 INSERT INTO empresa_clientes (empresa_id, cliente_id, rota, horario_entrega, tipo_cadastro) VALUES (1, 7005, '', '', 2);
 
 INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu, peso_liquido, peso, cf, cfo_saida, aliquota_pis, aliquota_cofins, icmsv, qtd_estocagem) VALUES
- (7001, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', true, 0, 1, 1, 1, 3, 94, 2.10, 2.10, false, 'CISER', 0, 2, 0.005, 0.005, '7318.16.00', '5102', 1.65, 7.6, 18, 1);
+ (7001, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', true, 0, 1, 2, 2, 2, 94, 2.10, 2.10, false, 'CISER', 3, 2, 1, 1, '7318.16.00', '5102', 1.65, 7.6, 18, 1);
 
 INSERT INTO pedido (empresa_id, uso, pedido, cliente_id, emissao, entrega, lancamento, hora, situacao, caixa, atualizou_estoque, itens, total_pedido, tipo, destino) VALUES
  (1, 1, 7101, 7005, '2026-10-01 09:00:00', '2026-10-02 09:00:00', '2026-10-01 09:00:00', '09:00:00', true, true, true, 1, 200.00, 1, 1),
  (1, 1, 7102, 2, '2026-10-05 10:00:00', '2026-10-06 10:00:00', '2026-10-05 10:00:00', '10:00:00', true, true, true, 1, 105.00, 1, 1),
  (1, 1, 7103, 7005, '2026-11-20 15:00:00', '2026-11-21 15:00:00', '2026-11-20 15:00:00', '15:00:00', true, true, true, 1, 130.00, 1, 1),
- (1, 1, 7104, 3, '2026-12-01 11:00:00', '2026-12-02 11:00:00', '2026-12-01 11:00:00', '11:00:00', true, true, true, 1, 70.00, 1, 1);
+ (1, 1, 7104, 3, '2026-12-01 11:00:00', '2026-12-02 11:00:00', '2026-12-01 11:00:00', '11:00:00', true, true, true, 1, 71.75, 1, 1);
 
 INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, codigo1, produto, marca, quantidade, unitario, operacao, atualizou_estoque, cfo, tabela, unidade, unidade_nro, estoque_id, tipo, recebido) VALUES
- (1, 1, 7101, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 100, 2.00, true, true, '1102', 1, 'UN', 1, 7001, 1, true),
- (1, 1, 7102, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 30, 3.50, false, true, '5102', 1, 'UN', 1, 7001, 1, false),
- (1, 1, 7103, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 50, 2.60, true, true, '1102', 1, 'UN', 1, 7001, 1, true),
- (1, 1, 7104, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 20, 3.50, false, true, '5102', 1, 'UN', 1, 7001, 1, false);
+ (1, 1, 7101, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 100, 2.00, true, true, '1102', 1, 'KG', 2, 7001, 1, true),
+ (1, 1, 7102, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 30, 3.50, false, true, '5102', 1, 'KG', 2, 7001, 1, false),
+ (1, 1, 7103, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 50, 2.60, true, true, '1102', 1, 'KG', 2, 7001, 1, true),
+ (1, 1, 7104, 1, '7001', '1', 'PORCA SEXTAVADA 1/4 ZINCADA', 'CISER', 20.5, 3.50, false, true, '5102', 1, 'KG', 2, 7001, 1, false);
 
 INSERT INTO caixa_movimento (empresa_id, uso, pedido, parcela, nota, cupom, caixa_id, modelo_nota) VALUES
  (1, 1, 7101, 1, 7201, 0, 1, 55),
@@ -255,7 +255,7 @@ INSERT INTO caixa_movimento (empresa_id, uso, pedido, parcela, nota, cupom, caix
 INSERT INTO nota_item (empresa_id, modelo_nota, nota, uso, item, codigo, cfo, quantidade, unitario, qtd_estocagem) VALUES
  (1, 55, 7201, 1, 1, '7001', '1102', 100, 2.00, 100),
  (1, 55, 7203, 1, 1, '7001', '1102', 50, 2.60, 50),
- (1, 55, 7204, 1, 1, '7001', '5102', 20, 3.50, 20);
+ (1, 55, 7204, 1, 1, '7001', '5102', 20.5, 3.50, 20.5);
 
 -- Et_05_10 (opções de impressão da movimentação)
 -- a product with negative stock (the quantity filter shows all, > 0, < 0 and = 0; PROC01 has 0)

@@ -81,7 +81,7 @@ namespace estoque
                 {
                     // The stock quantity is set to the qtde_atual of the last movement row, which
                     // is taken as the movement balance.
-                    comando.Add("UPDATE estoque SET quantidade =" + dt_produto_movimentacao.Rows[dt_produto_movimentacao.Rows.Count - 1]["qtde_atual"] + " WHERE empresa_id =" + Empresa_id.ToString() + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
+                    comando.Add("UPDATE estoque SET quantidade =" + Convert.ToString(dt_produto_movimentacao.Rows[dt_produto_movimentacao.Rows.Count - 1]["qtde_atual"], System.Globalization.CultureInfo.InvariantCulture) + " WHERE empresa_id =" + Empresa_id.ToString() + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
                     comando.AddRange(db.UpdatePedido(dts4.pedido));
                     comando.AddRange(db.UpdatePedido_item(dts4.pedido_item));
 

@@ -248,14 +248,14 @@ namespace Estoque.Tests
             Et_05_00 tela = AbrePeloMenu();
             try
             {
-                // "movimentação correta": o estoque recebe o saldo (100) e o pedido de acerto tem quantidade 0
+                // "movimentação correta": o estoque recebe o saldo (99,5) e o pedido de acerto tem quantidade 0
                 Carrega(tela, "7001");
                 Filtra(tela, Setembro, new DateTime(2026, 10, 31));
                 Assert.True(Campo<BotaoGrad2>(tela, "btn_alinhar").Visible);
                 Chama(tela, "btn_alinhar_Click", null, EventArgs.Empty);
                 Assert.True(Campo<painel_com_bordas>(tela, "group_alinhar").Visible);
-                Assert.Equal("100", Campo<Label>(tela, "lbl_alinhamento_estoque").Text);
-                Assert.Equal("100", Campo<Label>(tela, "lbl_alinhamento_mov").Text);
+                Assert.Equal("99,5", Campo<Label>(tela, "lbl_alinhamento_estoque").Text);
+                Assert.Equal("99,5", Campo<Label>(tela, "lbl_alinhamento_mov").Text);
                 Chama(tela, "txt_atualiza_estoque_Click", null, EventArgs.Empty);
                 Chama(tela, "btn_atualiza_alinhamento_Click", null, EventArgs.Empty);
                 Assert.False(Campo<painel_com_bordas>(tela, "group_alinhar").Visible);
@@ -263,14 +263,14 @@ namespace Estoque.Tests
                 Assert.Equal("7001", item["codigo"]);
                 Assert.Equal(0.0, item["quantidade"]);
                 Assert.Equal((short)5, item["tabela"]);
-                Assert.Equal(100, Numero("SELECT quantidade FROM estoque WHERE empresa_id = 1 AND codigo = '7001'"));
+                Assert.Equal(99.5, Numero("SELECT quantidade FROM estoque WHERE empresa_id = 1 AND codigo = '7001'"));
                 Assert.Equal(ultimo + 1, Numero("SELECT campo_valor FROM empresa_parametro WHERE empresa_id = 1 AND item = 43"));
                 DataRow novo = tela.dt_produto_movimentacao.Rows[tela.dt_produto_movimentacao.Rows.Count - 1];
                 Assert.Equal("ALINHAMENTO MOV. COM ESTOQUE", novo["tipo_movimentacao"]);
                 Filtra(tela, Setembro, DateTime.Today);
                 Assert.Equal("ALINHAMENTO MOV. COM ESTOQUE", Coluna(tela, "tipo_movimentacao").Last());
 
-                // "estoque correto": o estoque de quando o produto foi lido (94) fica, e o acerto leva a diferença (-6)
+                // "estoque correto": o estoque de quando o produto foi lido (94) fica, e o acerto leva a diferença (-5,5)
                 Executa("UPDATE estoque SET quantidade = 94 WHERE empresa_id = 1 AND codigo = '7001'");
                 Carrega(tela, "7001");
                 Filtra(tela, Setembro, new DateTime(2026, 10, 31));
@@ -278,11 +278,11 @@ namespace Estoque.Tests
                 Chama(tela, "txt_atualiza_mov_Click", null, EventArgs.Empty);
                 Chama(tela, "btn_atualiza_alinhamento_Click", null, EventArgs.Empty);
                 item = Banco.RetornaDataSet("SELECT * FROM pedido_item WHERE empresa_id = 1 AND uso = 5 AND pedido = @p0", (int)ultimo + 2).Tables[0].Rows[0];
-                Assert.Equal(-6.0, item["quantidade"]);
+                Assert.Equal(-5.5, item["quantidade"]);
                 Assert.Equal(false, item["operacao"]);
                 Assert.Equal((short)6, item["tabela"]);
                 Filtra(tela, Setembro, DateTime.Today);
-                Assert.Equal(-6.0, Coluna(tela, "quantidade_pedido").Last());
+                Assert.Equal(-5.5, Coluna(tela, "quantidade_pedido").Last());
                 Assert.Equal(94.0, Coluna(tela, "qtde_atual").Last());
                 Assert.Equal(94, Numero("SELECT quantidade FROM estoque WHERE empresa_id = 1 AND codigo = '7001'"));
             }
