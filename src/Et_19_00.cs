@@ -1,10 +1,8 @@
 using dataset;
 using Mestre;
 using Mestre.classes;
-using Mestre.gen_code;
 using Meus_Controles;
 using padrao;
-using padrao.relatorios_crystal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

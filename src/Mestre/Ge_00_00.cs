@@ -35,6 +35,7 @@ namespace Mestre
             menuPrincipal.Items.Add(menuEstoque);
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
+            AdicionaTela("Acerto de estoque", () => new estoque.Et_19_00());
         }
 
         private void AdicionaTela(string texto, Func<Form> cria)
