@@ -38,7 +38,8 @@ namespace Mestre.classes
             using (NpgsqlConnection conexao = AbreConexao())
             using (NpgsqlCommand comando = new NpgsqlCommand(sql, conexao))
             {
-                return System.Convert.ToInt64(comando.ExecuteScalar());
+                // Sem linha, lança: quem chama cai no seu catch (Et_19_00 e Et_05_00 usam então o item 43).
+                return System.Convert.ToInt64(comando.ExecuteScalar() ?? throw new DataException("Nenhuma linha."));
             }
         }
 
