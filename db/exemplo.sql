@@ -225,3 +225,25 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
  setval(pg_get_serial_sequence('diversos_enderecos', 'record_id'), (SELECT max(record_id) FROM diversos_enderecos)),
  setval(pg_get_serial_sequence('estoque', 'record_id'), (SELECT max(record_id) FROM estoque)),
  setval(pg_get_serial_sequence('produtos_receita', 'record_id'), (SELECT max(record_id) FROM produtos_receita));
+
+-- Et_19_00 (acerto de estoque): grupo 61 com dois produtos, grupo 62 vazio, produtos para acertar e lotes
+INSERT INTO empresa_grupo (record_id, empresa_id, numero, descricao, filho, sequencia) VALUES
+ (6001, 1, 61, 'FIXAÇÃO', 2, 1),
+ (6002, 1, 62, 'ELÉTRICA INDUSTRIAL', 4, 1);
+
+INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu) VALUES
+ (6001, 1, '6001', '61', 'PREGO 17X27 COM CABEÇA', true, 0, 1, 2, 2, 2, 25, 9.80, 9.50, false, 'GERDAU', 3, 2),
+ (6002, 1, '6002', '61', 'ARRUELA LISA 1/4 ZINCADA', true, 0, 1, 1, 1, 3, 300, 0.08, 0.07, false, 'CISER', 0, 2),
+ (6003, 1, '6003', '1', 'BUCHA DE NYLON 8MM', true, 0, 1, 1, 1, 3, 500, 0.10, 0.09, false, 'FISCHER', 0, 2),
+ (6004, 1, '6004', '1', 'ABRAÇADEIRA NYLON 200MM', true, 0, 1, 1, 1, 3, 120, 0.15, 0.15, false, 'TRAMONTINA', 0, 2),
+ (6005, 1, '6005', '3', 'FITA ISOLANTE 20M', true, 0, 1, 1, 1, 3, 42, 4.20, 4.10, false, '3M', 0, 2),
+ (6006, 1, '6006', '3', 'DISJUNTOR DIN 20A', true, 0, 1, 1, 1, 1, 15, 11.00, 10.80, false, 'STECK', 0, 2),
+ (6007, 1, '6007', '2', 'REJUNTE FLEXÍVEL 1KG', true, 0, 1, 2, 2, 2, 60, 6.50, 6.40, true, 'QUARTZOLIT', 3, 2);
+
+INSERT INTO estoque_venda (empresa_id, codigo, tabela, valor) VALUES
+ (1, '6001', 1, 16.90), (1, '6002', 1, 0.15), (1, '6003', 1, 0.20), (1, '6004', 1, 0.35),
+ (1, '6005', 1, 7.90), (1, '6006', 1, 19.90), (1, '6007', 1, 11.50);
+
+INSERT INTO produtos_lote (record_id, empresa_id, codigo, lote, validade, quantidade) VALUES
+ (6001, 1, '6007', 'R6001', '2027-05-31', 40),
+ (6002, 1, '6007', 'R6002', '2027-08-31', 20);

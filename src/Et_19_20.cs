@@ -15,7 +15,14 @@ namespace estoque
             Campo("Lote", cbLote);
             Campo("Quantidade", nudQuantidade);
             cbLote.DisplayMember = cbLote.ValueMember = "lote";
-            cbLote.DataSource = new comandos_sql().RetornaDataSet("SELECT lote FROM produtos_lote WHERE empresa_id = @p0 ORDER BY lote", Empresa_id).Tables[0];
+        }
+
+        // Os lotes do produto.
+        protected override void CarregaProduto()
+        {
+            base.CarregaProduto();
+            cbLote.DataSource = new comandos_sql().RetornaDataSet("SELECT lote FROM produtos_lote WHERE empresa_id = @p0 AND codigo = @p1 ORDER BY lote",
+                Empresa_id, txtCodigo.Text.Trim()).Tables[0];
         }
 
         protected override void Gravar()

@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -37,6 +39,34 @@ namespace Meus_Controles
         }
 
         public Color RowHeaderCor_Final { get; set; }
+
+        // Colunas que a fonte ganha depois da ligação (um Merge) são religadas como no .NET; o Mono não
+        // religa: a grade religa-se no aviso seguinte da lista.
+        private IBindingList fonte;
+        private bool religar;
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (fonte != null)
+                fonte.ListChanged -= Fonte_ListChanged;
+            fonte = DataSource as IBindingList;
+            if (fonte != null)
+                fonte.ListChanged += Fonte_ListChanged;
+            base.OnDataSourceChanged(e);
+        }
+
+        private void Fonte_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded)
+                religar = true;
+            else if (religar)
+            {
+                religar = false;
+                object fonteAtual = DataSource;
+                DataSource = null;
+                DataSource = fonteAtual;
+            }
+        }
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
