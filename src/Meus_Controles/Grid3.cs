@@ -68,6 +68,25 @@ namespace Meus_Controles
             }
         }
 
+        // EndEdit chamado de dentro do CellValidating não valida de novo, como no .NET (o Mono
+        // validaria sem fim).
+        private bool validando;
+
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            if (validando)
+                return;
+            validando = true;
+            try
+            {
+                base.OnCellValidating(e);
+            }
+            finally
+            {
+                validando = false;
+            }
+        }
+
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             if (e.Control is TextBox caixa)

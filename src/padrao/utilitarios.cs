@@ -1,6 +1,7 @@
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Net.Configuration;
 using System.Net.Mail;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -32,6 +33,10 @@ namespace padrao
         public static void EnviarEmail(string assunto, string corpo, bool html)
         {
             SmtpClient smtp = new SmtpClient();
+            // O SmtpClient do Mono não lê deliveryMethod nem a pasta de entrega do App.config.
+            SmtpSection config = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            smtp.DeliveryMethod = config.DeliveryMethod;
+            smtp.PickupDirectoryLocation = config.SpecifiedPickupDirectory.PickupDirectoryLocation;
             if (smtp.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
                 Directory.CreateDirectory(smtp.PickupDirectoryLocation);
             MailMessage mensagem = new MailMessage();
