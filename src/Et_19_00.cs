@@ -1341,6 +1341,9 @@ namespace estoque
         {
             RadioButton rb = (RadioButton)sender;
             rb.ForeColor = rb.Checked ? Color.Maroon : Color.White;
+            // The event also comes for the radio being unchecked; only the checked one opens its screen.
+            if (!rb.Checked)
+                return;
 
             if (rb_zerar_estoque.Checked)
             {
