@@ -458,6 +458,7 @@ namespace estoque
                 numero_item = numero_item + 1;
 
                 pedido_itemBindingSource.AddNew();
+                pedido_itemBindingSource.Position = pedido_itemBindingSource.Count - 1; // Mono's AddNew leaves Position on the first row
 
                 ((DataRowView)pedido_itemBindingSource.Current)["empresa_id"] = Empresa_id;
                 ((DataRowView)pedido_itemBindingSource.Current)["uso"] = 5;
