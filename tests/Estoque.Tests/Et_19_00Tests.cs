@@ -20,6 +20,8 @@ namespace Estoque.Tests
     {
         private static Et_19_00 Abre()
         {
+            if (Ge_00_00.mestre.IsDisposed)
+                new Ge_00_00();
             Et_19_00 tela = new Et_19_00();
             Ge_00_00.mestre.AbreTela(tela);
             Chama(tela, "Et_19_00_Shown", tela, EventArgs.Empty);
