@@ -35,6 +35,7 @@ namespace Mestre
             menuPrincipal.Items.Add(menuEstoque);
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
+            AdicionaTela("Ordem de coleta", () => new estoque.Et_15_00());
         }
 
         private void AdicionaTela(string texto, Func<Form> cria)
