@@ -38,6 +38,8 @@ namespace estoque
             // here, and again before every filter, keeps keys or uniqueness rules from a merged
             // table from rejecting later merges that repeat or null a value.
             dtPedido.Constraints.Clear();
+            // Mono drops the DataMember that the designer sets before ds holds its tables.
+            bsPedido.DataMember = "dtPedido";
             config = new Mestre.classes.custom_settings(this.Name);
         }
 
@@ -73,7 +75,7 @@ namespace estoque
                 // Renumbers the visible 1-based item numbers after the move.
                 for (int i = 0; i < grid1.Rows.Count; i++)
                 {
-                    grid1.Rows[i].Cells["item"].Value = (i + 1);
+                    grid1.Rows[i].Cells["colItem"].Value = (i + 1);
                 }
 
                 grid1.EndEdit();
@@ -105,7 +107,7 @@ namespace estoque
 
                 for (int i = 0; i < grid1.Rows.Count; i++)
                 {
-                    grid1.Rows[i].Cells["item"].Value = (i + 1);
+                    grid1.Rows[i].Cells["colItem"].Value = (i + 1);
                 }
 
                 grid1.EndEdit();
@@ -195,6 +197,7 @@ namespace estoque
                 dtPedido.Constraints.Clear();
                 dtPedido.Rows.Clear();
                 dtPedido.Merge(Consulta.RetornaDataSet(sql).Tables[0], true, MissingSchemaAction.Add);
+                VinculaGrid();
                 if (dtPedido.Rows.Count == 0)
                 {
                     if (rbOrdem.Checked)
@@ -466,15 +469,15 @@ namespace estoque
         /// </summary>
         private void Reordenar()
         {
+            int posicao = 0;
             for (int i = 0; i < dtPedido.Rows.Count; i++)
             {
-                // Deleted rows are skipped but still take up an index, so after a removal the
-                // numbers can have gaps.
+                // Deleted rows are skipped and take no number, so the numbers stay contiguous.
                 if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
                     continue;
 
-                dtPedido.Rows[i]["itens"] = (i + 1);
-                dtPedido.Rows[i]["uso"] = i;
+                dtPedido.Rows[i]["itens"] = (posicao + 1);
+                dtPedido.Rows[i]["uso"] = posicao++;
 
                 // The hyphen is removed before the mask is applied again, so running this
                 // repeatedly gives the same result.
@@ -587,6 +590,7 @@ namespace estoque
                         // The row is appended to the current list, keeping the user's existing
                         // order and removals.
                         dtPedido.Merge(dt, true, MissingSchemaAction.Add);   
+                        VinculaGrid();
                         Reordenar();
                         // Loads delivery addresses for the added order's client only.
                         PegaEnderecoEntrega(dt.Rows[0]["id_cliente"].ToString());
@@ -731,6 +735,16 @@ namespace estoque
                     MessageBox.Show("Este pedido já foi inserido na lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono's DataGridView binds its columns only when its source is set, so the columns that a
+        /// merge adds to dtPedido are bound by setting the source again.
+        /// </summary>
+        void VinculaGrid()
+        {
+            grid1.DataSource = null;
+            grid1.DataSource = bsPedido;
         }
 
         /// <summary>
