@@ -225,3 +225,53 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
  setval(pg_get_serial_sequence('diversos_enderecos', 'record_id'), (SELECT max(record_id) FROM diversos_enderecos)),
  setval(pg_get_serial_sequence('estoque', 'record_id'), (SELECT max(record_id) FROM estoque)),
  setval(pg_get_serial_sequence('produtos_receita', 'record_id'), (SELECT max(record_id) FROM produtos_receita));
+
+-- Ordem de coleta (Et_15_00): company 198559 (production-order, colour and weight columns).
+-- Production orders 5591/5592 (uso 19) each name one sales order in linha_digitavel; their 'COR'
+-- items (teto 4, marca = colour) weigh desconto x peso_liquido: 5501 AZUL 35 + BRANCO 5, 5502
+-- VERMELHO 15 + AZUL 2,5; 5503 has no production order.
+INSERT INTO diversos (record_id, nome, cgc_cic) VALUES
+ (5501, 'LOJA DE TINTAS ARCO-ÍRIS LTDA', '78.123.456/0001-20'),
+ (5502, 'PINTURAS E REFORMAS LITORAL LTDA', '89.234.567/0001-31');
+
+INSERT INTO diversos_enderecos (record_id, empresa_id, tipo_endereco, endereco, numero_imovel, bairro, cidade, estado, cep) VALUES
+ (5501, 5501, 1, 'RUA MARECHAL DEODORO', '630', 'CENTRO', 'CURITIBA', 'PR', '80010-010'),
+ (5502, 5502, 1, 'AVENIDA ATLÂNTICA', '1500', 'CENTRO', 'BALNEÁRIO CAMBORIÚ', 'SC', '88330-000');
+
+INSERT INTO diversos_contatos (empresa_id, local, tipo, descricao) VALUES
+ (5501, 1, 1, '(41) 3224-5501'),
+ (5502, 1, 1, '(47) 3367-5502');
+
+INSERT INTO empresa_clientes (empresa_id, cliente_id, rota, horario_entrega, tipo_cadastro) VALUES
+ (198559, 5501, 'ROTA 10 - CURITIBA', '08:00 ÀS 12:00', 1),
+ (198559, 5502, 'ROTA 20 - LITORAL', '13:00 ÀS 18:00', 1);
+
+INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, peso_liquido, peso, cf) VALUES
+ (5501, 198559, '5501', '0', 'TINTA ACRÍLICA FOSCA 18L', true, 0, 4, 4, 4, 200, 150.00, 150.00, 18, 19, 'A18'),
+ (5502, 198559, '5502', '0', 'PIGMENTO CONCENTRADO 2,5KG', true, 1, 2, 2, 2, 80, 40.00, 40.00, 2.5, 2.5, '');
+
+INSERT INTO pedido (empresa_id, uso, pedido, cliente_id, emissao, entrega, hora, situacao, caixa, atualizou_estoque, tipo_endereco, pedido_original, total_pedido, itens, tipo, destino) VALUES
+ (198559, 1, 5501, 5501, '2026-12-08 08:30:00', '2026-12-09 08:00:00', '08:30:00', true, true, true, 1, '', 1120.01, 2, 1, 1),
+ (198559, 1, 5502, 5502, '2026-12-08 11:00:00', '2026-12-09 14:00:00', '11:00:00', true, true, true, 1, '', 460.00, 1, 1, 1),
+ (198559, 1, 5503, 5501, '2026-12-09 15:45:00', '2026-12-10 08:00:00', '15:45:00', true, true, true, 1, '', 230.00, 1, 1, 1),
+ (198559, 19, 5591, 5501, '2026-12-08 13:00:00', '2026-12-08 13:00:00', '13:00:00', true, false, false, 1, '', 0, 4, 1, 1),
+ (198559, 19, 5592, 5502, '2026-12-08 13:30:00', '2026-12-08 13:30:00', '13:30:00', true, false, false, 1, '', 0, 2, 1, 1);
+
+INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, produto, quantidade, unitario, desconto, teto, marca) VALUES
+ (198559, 1, 5501, 1, '5501', 'TINTA ACRÍLICA FOSCA 18L', 4, 230.00, 0, 0, ''),
+ (198559, 1, 5501, 2, '5502', 'PIGMENTO CONCENTRADO 2,5KG', 3, 66.67, 0, 0, ''),
+ (198559, 1, 5502, 1, '5501', 'TINTA ACRÍLICA FOSCA 18L', 2, 230.00, 0, 0, ''),
+ (198559, 1, 5503, 1, '5501', 'TINTA ACRÍLICA FOSCA 18L', 1, 230.00, 0, 0, ''),
+ (198559, 19, 5591, 1, '5502', 'COR', 10, 0, 10, 4, 'AZUL'),
+ (198559, 19, 5591, 2, '5502', 'COR', 4, 0, 4, 4, 'AZUL'),
+ (198559, 19, 5591, 3, '5502', 'COR', 2, 0, 2, 4, 'BRANCO'),
+ (198559, 19, 5591, 4, '5501', 'TINTA ACRÍLICA FOSCA 18L', 4, 0, 4, 0, ''),
+ (198559, 19, 5592, 1, '5502', 'COR', 6, 0, 6, 4, 'VERMELHO'),
+ (198559, 19, 5592, 2, '5502', 'COR', 1, 0, 1, 4, 'AZUL');
+
+INSERT INTO caixa_movimento (empresa_id, uso, pedido, parcela, nota, linha_digitavel) VALUES
+ (198559, 1, 5501, 1, 5511, ''),
+ (198559, 1, 5502, 1, 5512, ''),
+ (198559, 1, 5503, 1, 0, ''),
+ (198559, 19, 5591, 1, 0, '5501'),
+ (198559, 19, 5592, 1, 0, '5502');

@@ -305,8 +305,10 @@ namespace estoque
                                 for (int j = 0; j < listaCores.Count; j++)
                                 {
                                     // Column names are the lowercased colour names, and every
-                                    // lookup below uses the same lowercasing.
-                                    dtPedido.Columns.Add(listaCores[j].ToLower(), typeof(Double));
+                                    // lookup below uses the same lowercasing. A column kept from
+                                    // an earlier search is not added again.
+                                    if (!dtPedido.Columns.Contains(listaCores[j].ToLower()))
+                                        dtPedido.Columns.Add(listaCores[j].ToLower(), typeof(Double));
                                 }
                             }
                             //Varrem a lista de cores atribuindo aos pedidos correspondentes, em caso de não encontrar AV ou AVC 
@@ -638,6 +640,8 @@ namespace estoque
                             {
                                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                                 {
+                                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow[] drOrdem = dtOrdem.Select("linha_digitavel = '" + dtPedido.Rows[i]["pedido"].ToString() + "'");
                                     if (drOrdem.Length > 0)
                                     {
@@ -694,6 +698,8 @@ namespace estoque
                                 //Irá atribuir 0 na propriedade visto que os pedidos pode ter ou não a cor da ordem
                                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                                 {
+                                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                                        continue;
                                     for (int j = 0; j < listaCores.Count; j++)
                                     {
                                         // Unlike the filter, this path does not recompute "peso"
@@ -884,6 +890,8 @@ namespace estoque
                 // screen.
                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                 {
+                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                        continue;
                     DataRow drRelatorio = dtRelatorio.NewRow();
                     drRelatorio["Pedido"] = dtPedido.Rows[i]["pedido"];
                     drRelatorio["Entrega"] = dtPedido.Rows[i]["entrega"];
