@@ -231,7 +231,14 @@ SELECT setval(pg_get_serial_sequence('empresa_senhas', 'record_id'), (SELECT max
 INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, medida_saida, medida_entrada, quantidade, custo_mercadoria, custo_medio, controla_lote, marca, decimaisq, decimaisu, peso_liquido, peso, cf, cfo_saida, aliquota_pis, aliquota_cofins, icmsv, qtd_estocagem) VALUES
  (8001, 1, '8001', '', 'FITA VEDA ROSCA 18MM X 10M', true, 0, 1, 1, 1, 1, -4, 2.10, 2.10, false, 'TIGRE', 0, 2, 0.02, 0.02, '3919.10.00', '5102', 1.65, 7.6, 18, 1);
 
--- Ordem de coleta (Et_15_00): company 198559 (production-order, colour and weight columns).
+-- Ordem de coleta (Et_15_00)
+-- Company 1: order 5005 (no items), whose original order number can be typed in the digits-only box.
+INSERT INTO pedido (empresa_id, uso, pedido, cliente_id, emissao, entrega, hora, situacao, caixa, atualizou_estoque, tipo_endereco, pedido_original, tipo, destino) VALUES
+ (1, 1, 5005, 4, '2026-12-09 16:00:00', '2026-12-10 16:00:00', '16:00:00', true, true, true, 1, '40500', 1, 1);
+INSERT INTO caixa_movimento (empresa_id, uso, pedido, parcela, nota, linha_digitavel) VALUES
+ (1, 1, 5005, 1, 0, '');
+
+-- Company 198559 (production-order, colour and weight columns).
 -- Production orders 5591/5592 (uso 19) each name one sales order in linha_digitavel; their 'COR'
 -- items (teto 4, marca = colour) weigh desconto x peso_liquido: 5501 AZUL 35 + BRANCO 5, 5502
 -- VERMELHO 15 + AZUL 2,5; 5503 has no production order.

@@ -549,8 +549,8 @@ namespace estoque
                 long numero;
                 long.TryParse(txtNumero.Text.Trim(), out numero);
 
-                // Duplicate guard. An order already in the list, including a removed row still
-                // held in the table, is not fetched again.
+                // Duplicate guard. An order already in the list is not fetched again; Select
+                // leaves out removed rows, so a removed order can be added back.
                 DataRow[] dr = dtPedido.Select("pedido = " + numero.ToString());
                 if (dr.Length == 0)
                 {
