@@ -957,7 +957,7 @@ namespace estoque
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            if (dtPedido.Rows.Count == 0)
+            if (bsPedido.Count == 0)
             {
                 MessageBox.Show("Por favor, adicione pedidos antes de gerar um resumo de carga!", "Nenhum Pedido", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -170,6 +170,8 @@ namespace Estoque.Tests
             Remove(tela, 0);
             Assert.Equal("", Grade(tela));
             Assert.False(Imprime(tela));
+            Chama(tela, "toolStripButton1_Click", null, EventArgs.Empty);
+            Assert.Contains("Por favor, adicione pedidos antes de gerar um resumo de carga!", Mensagens.Single());
         }
 
         [Fact]
