@@ -60,8 +60,11 @@ namespace estoque
 
                 // The neighbour is looked up by the "uso" value used as a grid index. This only
                 // holds while the grid is sorted by "uso" and the values are contiguous from 0.
-                grid1.Rows[indiceDestino].Cells["uso"].Value = grid1.CurrentRow.Cells["uso"].Value;
-                grid1.CurrentRow.Cells["uso"].Value = indiceDestino;
+                // Both rows are taken before the swap, since each change can re-sort the grid at once.
+                DataRowView atual = (DataRowView)grid1.CurrentRow.DataBoundItem;
+                DataRowView vizinho = (DataRowView)grid1.Rows[indiceDestino].DataBoundItem;
+                vizinho["uso"] = atual["uso"];
+                atual["uso"] = indiceDestino;
 
                 // The edits are committed to the grid and then to the binding source before
                 // sorting, so the sort sees the swapped values.
@@ -97,8 +100,11 @@ namespace estoque
                 int indiceAtual = Convert.ToInt32(grid1.CurrentRow.Cells["uso"].Value);
                 int indiceDestino = indiceAtual + 1;
 
-                grid1.Rows[indiceDestino].Cells["uso"].Value = grid1.CurrentRow.Cells["uso"].Value;
-                grid1.CurrentRow.Cells["uso"].Value = indiceDestino;
+                // Both rows are taken before the swap, since each change can re-sort the grid at once.
+                DataRowView atual = (DataRowView)grid1.CurrentRow.DataBoundItem;
+                DataRowView vizinho = (DataRowView)grid1.Rows[indiceDestino].DataBoundItem;
+                vizinho["uso"] = atual["uso"];
+                atual["uso"] = indiceDestino;
 
                 grid1.EndEdit();
                 bsPedido.EndEdit();
@@ -467,23 +473,22 @@ namespace estoque
 
         /// <summary>
         /// Sets the 1-based item number and the 0-based "uso" position of each row from its place
-        /// in dtPedido, and reformats the postal code.
+        /// in the arranged list, and reformats the postal code.
         /// </summary>
         private void Reordenar()
         {
-            int posicao = 0;
-            for (int i = 0; i < dtPedido.Rows.Count; i++)
+            // Rows keep their arranged order ("uso"); rows not placed yet (a new search or an added
+            // order) follow in table order. Removed rows are left out, so the numbers stay contiguous.
+            List<DataRow> linhas = new List<DataRow>(dtPedido.Select("uso IS NOT NULL", "uso"));
+            linhas.AddRange(dtPedido.Select("uso IS NULL"));
+            for (int i = 0; i < linhas.Count; i++)
             {
-                // Deleted rows are skipped and take no number, so the numbers stay contiguous.
-                if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
-                    continue;
-
-                dtPedido.Rows[i]["itens"] = (posicao + 1);
-                dtPedido.Rows[i]["uso"] = posicao++;
+                linhas[i]["itens"] = (i + 1);
+                linhas[i]["uso"] = i;
 
                 // The hyphen is removed before the mask is applied again, so running this
                 // repeatedly gives the same result.
-                dtPedido.Rows[i]["cep"] = padrao.utilitarios.RetornaMascaraCep(dtPedido.Rows[i]["cep"].ToString().Replace("-", ""));
+                linhas[i]["cep"] = padrao.utilitarios.RetornaMascaraCep(linhas[i]["cep"].ToString().Replace("-", ""));
             }
         }
 

@@ -175,19 +175,23 @@ namespace Estoque.Tests
         }
 
         [Fact]
-        public void ReordenarDepoisDeRemoverMantemPosicoesSeguidas()
+        public void ReordenarMantemAOrdemArranjadaAoRemoverEAdicionar()
         {
             Et_15_00 tela = AbreTela();
             BuscaEmissao(tela, "rbOrdPedido", new DateTime(2026, 12, 10), new DateTime(2026, 12, 12));
+            Clica(tela, "tbrCima_Click", 3);
             Remove(tela, 1);
+            Assert.Equal("5001 5004 5003", Grade(tela));
             Assert.Equal("0 1 2", Grade(tela, "uso"));
             Clica(tela, "tbrCima_Click", 2);
-            Assert.Equal("5001 5004 5003", Grade(tela));
             Clica(tela, "tbrCima_Click", 0);
             Clica(tela, "tbrBaixo_Click", 2);
-            Assert.Equal("5001 5004 5003", Grade(tela));
-            Assert.Equal("0 1 2", Grade(tela, "uso"));
-            Assert.Equal("1 2 3", Grade(tela, "colItem"));
+            Assert.Equal("5001 5003 5004", Grade(tela));
+            Campo<RadioButton>(tela, "rbPedido").Checked = true;
+            Adiciona(tela, "5005");
+            Assert.Equal("5001 5003 5004 5005", Grade(tela));
+            Assert.Equal("0 1 2 3", Grade(tela, "uso"));
+            Assert.Equal("1 2 3 4", Grade(tela, "colItem"));
         }
 
         [Fact]
