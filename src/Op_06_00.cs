@@ -2,7 +2,6 @@
 
 namespace estoque
 {
-    using Mestre.BancoDados;
     using Mestre.classes;
     using Meus_Controles;
     using Npgsql;
@@ -173,6 +172,11 @@ namespace estoque
         private void btnImprimir_Click(object sender, EventArgs e)
         {
             CriaRelatorio(1, "");
+        }
+
+        private void btnPDF_Click(object sender, EventArgs e)
+        {
+            CriaRelatorio(2, "");
         }
 
         public void CriaRelatorio(int tipo, string caminho)
@@ -572,6 +576,15 @@ namespace estoque
             dtRetrabalho.Rows.Add(dr);
             // Totals are recalculated after the row is added so they include it.
             CalculaTotais();
+        }
+
+        // Soma as quantidades do retrabalho na quantidade produzida.
+        private void CalculaTotais()
+        {
+            double total = 0;
+            foreach (DataRow dr in dtRetrabalho.Rows)
+                total += Convert.ToDouble(dr["quantidade"]);
+            txtQtdeProduzida.Text = total.ToString("F" + casas_quantidade);
         }
     }
 }

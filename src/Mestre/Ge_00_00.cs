@@ -35,6 +35,7 @@ namespace Mestre
             menuPrincipal.Items.Add(menuEstoque);
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
+            AdicionaTela("Ordem de produção", () => new estoque.Op_06_00());
         }
 
         private void AdicionaTela(string texto, Func<Form> cria)
