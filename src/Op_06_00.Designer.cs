@@ -15,6 +15,8 @@ namespace estoque
         public Op_06_00()
         {
             InitializeComponent();
+            // No Mono as caixas só se ligam às tabelas quando o formulário ganha um BindingContext.
+            BindingContext = new System.Windows.Forms.BindingContext();
             CarregarParametros();
             System.Data.DataRow[] drCasas = dtEmpresaParametros.Select("item = 53");
             if (drCasas.Length > 0)
@@ -252,7 +254,7 @@ namespace estoque
             // 
             // painelGradiente_Controles
             // 
-            this.painelGradiente_Controles.Size = new System.Drawing.Size(1176, 38);
+            this.painelGradiente_Controles.Size = new System.Drawing.Size(1080, 38);
             // 
             // label_Controles
             // 
@@ -388,7 +390,7 @@ namespace estoque
             // 
             this.txtCliente.Location = new System.Drawing.Point(703, 61);
             this.txtCliente.Name = "txtCliente";
-            this.txtCliente.Size = new System.Drawing.Size(300, 20);
+            this.txtCliente.Size = new System.Drawing.Size(280, 20);
             this.txtCliente.TabIndex = 14;
             // 
             // label8
@@ -475,7 +477,7 @@ namespace estoque
             // 
             this.txtTituloOP.Location = new System.Drawing.Point(672, 103);
             this.txtTituloOP.Name = "txtTituloOP";
-            this.txtTituloOP.Size = new System.Drawing.Size(372, 20);
+            this.txtTituloOP.Size = new System.Drawing.Size(330, 20);
             this.txtTituloOP.TabIndex = 25;
             // 
             // label13
@@ -850,7 +852,7 @@ namespace estoque
             this.tabControl1.Location = new System.Drawing.Point(10, 300);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(1156, 300);
+            this.tabControl1.Size = new System.Drawing.Size(1060, 300);
             this.tabControl1.TabIndex = 69;
             // 
             // tabParametros
@@ -859,7 +861,7 @@ namespace estoque
             this.tabParametros.Location = new System.Drawing.Point(4, 22);
             this.tabParametros.Name = "tabParametros";
             this.tabParametros.Padding = new System.Windows.Forms.Padding(3);
-            this.tabParametros.Size = new System.Drawing.Size(1148, 274);
+            this.tabParametros.Size = new System.Drawing.Size(1052, 274);
             this.tabParametros.TabIndex = 0;
             this.tabParametros.Text = "Parâmetros";
             this.tabParametros.UseVisualStyleBackColor = true;
@@ -872,7 +874,7 @@ namespace estoque
             this.gridParametros.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridParametros.Location = new System.Drawing.Point(3, 3);
             this.gridParametros.Name = "gridParametros";
-            this.gridParametros.Size = new System.Drawing.Size(1142, 268);
+            this.gridParametros.Size = new System.Drawing.Size(1046, 268);
             this.gridParametros.TabIndex = 0;
             // 
             // tabComposicao
@@ -881,7 +883,7 @@ namespace estoque
             this.tabComposicao.Location = new System.Drawing.Point(4, 22);
             this.tabComposicao.Name = "tabComposicao";
             this.tabComposicao.Padding = new System.Windows.Forms.Padding(3);
-            this.tabComposicao.Size = new System.Drawing.Size(1148, 274);
+            this.tabComposicao.Size = new System.Drawing.Size(1052, 274);
             this.tabComposicao.TabIndex = 1;
             this.tabComposicao.Text = "Composição";
             this.tabComposicao.UseVisualStyleBackColor = true;
@@ -894,7 +896,7 @@ namespace estoque
             this.gridComposicao.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridComposicao.Location = new System.Drawing.Point(3, 3);
             this.gridComposicao.Name = "gridComposicao";
-            this.gridComposicao.Size = new System.Drawing.Size(1142, 268);
+            this.gridComposicao.Size = new System.Drawing.Size(1046, 268);
             this.gridComposicao.TabIndex = 0;
             // 
             // tabEstrutura
@@ -903,7 +905,7 @@ namespace estoque
             this.tabEstrutura.Location = new System.Drawing.Point(4, 22);
             this.tabEstrutura.Name = "tabEstrutura";
             this.tabEstrutura.Padding = new System.Windows.Forms.Padding(3);
-            this.tabEstrutura.Size = new System.Drawing.Size(1148, 274);
+            this.tabEstrutura.Size = new System.Drawing.Size(1052, 274);
             this.tabEstrutura.TabIndex = 2;
             this.tabEstrutura.Text = "Estrutura";
             this.tabEstrutura.UseVisualStyleBackColor = true;
@@ -915,7 +917,7 @@ namespace estoque
             this.gridEstrutura.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridEstrutura.Location = new System.Drawing.Point(3, 3);
             this.gridEstrutura.Name = "gridEstrutura";
-            this.gridEstrutura.Size = new System.Drawing.Size(1142, 268);
+            this.gridEstrutura.Size = new System.Drawing.Size(1046, 268);
             this.gridEstrutura.TabIndex = 0;
             // 
             // tabRetrabalho
@@ -925,7 +927,7 @@ namespace estoque
             this.tabRetrabalho.Location = new System.Drawing.Point(4, 22);
             this.tabRetrabalho.Name = "tabRetrabalho";
             this.tabRetrabalho.Padding = new System.Windows.Forms.Padding(3);
-            this.tabRetrabalho.Size = new System.Drawing.Size(1148, 274);
+            this.tabRetrabalho.Size = new System.Drawing.Size(1052, 274);
             this.tabRetrabalho.TabIndex = 3;
             this.tabRetrabalho.Text = "Retrabalho";
             this.tabRetrabalho.UseVisualStyleBackColor = true;
@@ -935,7 +937,7 @@ namespace estoque
             this.btnAddRetrabalho.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnAddRetrabalho.Location = new System.Drawing.Point(3, 3);
             this.btnAddRetrabalho.Name = "btnAddRetrabalho";
-            this.btnAddRetrabalho.Size = new System.Drawing.Size(1142, 25);
+            this.btnAddRetrabalho.Size = new System.Drawing.Size(1046, 25);
             this.btnAddRetrabalho.TabIndex = 1;
             this.btnAddRetrabalho.Text = "Adicionar retrabalho";
             this.btnAddRetrabalho.UseVisualStyleBackColor = true;
@@ -949,7 +951,7 @@ namespace estoque
             this.gridRetrabalho.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridRetrabalho.Location = new System.Drawing.Point(3, 28);
             this.gridRetrabalho.Name = "gridRetrabalho";
-            this.gridRetrabalho.Size = new System.Drawing.Size(1142, 243);
+            this.gridRetrabalho.Size = new System.Drawing.Size(1046, 243);
             this.gridRetrabalho.TabIndex = 0;
             // 
             // tabAprovacao
@@ -958,7 +960,7 @@ namespace estoque
             this.tabAprovacao.Location = new System.Drawing.Point(4, 22);
             this.tabAprovacao.Name = "tabAprovacao";
             this.tabAprovacao.Padding = new System.Windows.Forms.Padding(3);
-            this.tabAprovacao.Size = new System.Drawing.Size(1148, 274);
+            this.tabAprovacao.Size = new System.Drawing.Size(1052, 274);
             this.tabAprovacao.TabIndex = 4;
             this.tabAprovacao.Text = "Aprovação";
             this.tabAprovacao.UseVisualStyleBackColor = true;
@@ -971,7 +973,7 @@ namespace estoque
             this.gridAprovacao.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridAprovacao.Location = new System.Drawing.Point(3, 3);
             this.gridAprovacao.Name = "gridAprovacao";
-            this.gridAprovacao.Size = new System.Drawing.Size(1142, 268);
+            this.gridAprovacao.Size = new System.Drawing.Size(1046, 268);
             this.gridAprovacao.TabIndex = 0;
             // 
             // tabNotas
@@ -980,7 +982,7 @@ namespace estoque
             this.tabNotas.Location = new System.Drawing.Point(4, 22);
             this.tabNotas.Name = "tabNotas";
             this.tabNotas.Padding = new System.Windows.Forms.Padding(3);
-            this.tabNotas.Size = new System.Drawing.Size(1148, 274);
+            this.tabNotas.Size = new System.Drawing.Size(1052, 274);
             this.tabNotas.TabIndex = 5;
             this.tabNotas.Text = "Notas de compra";
             this.tabNotas.UseVisualStyleBackColor = true;
@@ -992,7 +994,7 @@ namespace estoque
             this.gridNotas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridNotas.Location = new System.Drawing.Point(3, 3);
             this.gridNotas.Name = "gridNotas";
-            this.gridNotas.Size = new System.Drawing.Size(1142, 268);
+            this.gridNotas.Size = new System.Drawing.Size(1046, 268);
             this.gridNotas.TabIndex = 0;
             // 
             // tabLib
@@ -1001,7 +1003,7 @@ namespace estoque
             this.tabLib.Location = new System.Drawing.Point(4, 22);
             this.tabLib.Name = "tabLib";
             this.tabLib.Padding = new System.Windows.Forms.Padding(3);
-            this.tabLib.Size = new System.Drawing.Size(1148, 274);
+            this.tabLib.Size = new System.Drawing.Size(1052, 274);
             this.tabLib.TabIndex = 6;
             this.tabLib.Text = "Liberação";
             this.tabLib.UseVisualStyleBackColor = true;
@@ -1013,7 +1015,7 @@ namespace estoque
             this.gridLiberacao.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridLiberacao.Location = new System.Drawing.Point(3, 3);
             this.gridLiberacao.Name = "gridLiberacao";
-            this.gridLiberacao.Size = new System.Drawing.Size(1142, 268);
+            this.gridLiberacao.Size = new System.Drawing.Size(1046, 268);
             this.gridLiberacao.TabIndex = 0;
             // 
             // btnNovaOrdem
@@ -1410,7 +1412,7 @@ namespace estoque
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1176, 648);
+            this.ClientSize = new System.Drawing.Size(1080, 648);
             this.Controls.Add(this.btnPDF);
             this.Controls.Add(this.btnImprimir);
             this.Controls.Add(this.btnFechar);
