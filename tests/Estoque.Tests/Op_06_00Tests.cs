@@ -200,8 +200,11 @@ namespace Estoque.Tests
             Directory.CreateDirectory(pasta);
             QuandoAbrir(f => f.Controls.OfType<TreeView>().Any(), d =>
             {
+                // O diálogo de pasta do Mono devolve o caminho do nó escolhido: o nó "Personal" passa a apontar a pasta do teste.
                 TreeView arvore = d.Controls.OfType<TreeView>().First();
-                arvore.GetType().GetProperty("SelectedPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).SetValue(arvore, pasta);
+                TreeNode no = arvore.Nodes[0].Nodes[0];
+                no.GetType().GetProperty("RealPath").SetValue(no, pasta);
+                arvore.SelectedNode = no;
                 d.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
             });
             Respostas.Enqueue(DialogResult.No);
