@@ -38,6 +38,8 @@ namespace estoque
             // here, and again before every filter, keeps keys or uniqueness rules from a merged
             // table from rejecting later merges that repeat or null a value.
             dtPedido.Constraints.Clear();
+            // Mono drops the DataMember that the designer sets before ds holds its tables.
+            bsPedido.DataMember = "dtPedido";
             config = new Mestre.classes.custom_settings(this.Name);
         }
 
@@ -58,8 +60,11 @@ namespace estoque
 
                 // The neighbour is looked up by the "uso" value used as a grid index. This only
                 // holds while the grid is sorted by "uso" and the values are contiguous from 0.
-                grid1.Rows[indiceDestino].Cells["uso"].Value = grid1.CurrentRow.Cells["uso"].Value;
-                grid1.CurrentRow.Cells["uso"].Value = indiceDestino;
+                // Both rows are taken before the swap, since each change can re-sort the grid at once.
+                DataRowView atual = (DataRowView)grid1.CurrentRow.DataBoundItem;
+                DataRowView vizinho = (DataRowView)grid1.Rows[indiceDestino].DataBoundItem;
+                vizinho["uso"] = atual["uso"];
+                atual["uso"] = indiceDestino;
 
                 // The edits are committed to the grid and then to the binding source before
                 // sorting, so the sort sees the swapped values.
@@ -73,7 +78,7 @@ namespace estoque
                 // Renumbers the visible 1-based item numbers after the move.
                 for (int i = 0; i < grid1.Rows.Count; i++)
                 {
-                    grid1.Rows[i].Cells["item"].Value = (i + 1);
+                    grid1.Rows[i].Cells["colItem"].Value = (i + 1);
                 }
 
                 grid1.EndEdit();
@@ -95,8 +100,11 @@ namespace estoque
                 int indiceAtual = Convert.ToInt32(grid1.CurrentRow.Cells["uso"].Value);
                 int indiceDestino = indiceAtual + 1;
 
-                grid1.Rows[indiceDestino].Cells["uso"].Value = grid1.CurrentRow.Cells["uso"].Value;
-                grid1.CurrentRow.Cells["uso"].Value = indiceDestino;
+                // Both rows are taken before the swap, since each change can re-sort the grid at once.
+                DataRowView atual = (DataRowView)grid1.CurrentRow.DataBoundItem;
+                DataRowView vizinho = (DataRowView)grid1.Rows[indiceDestino].DataBoundItem;
+                vizinho["uso"] = atual["uso"];
+                atual["uso"] = indiceDestino;
 
                 grid1.EndEdit();
                 bsPedido.EndEdit();
@@ -105,7 +113,7 @@ namespace estoque
 
                 for (int i = 0; i < grid1.Rows.Count; i++)
                 {
-                    grid1.Rows[i].Cells["item"].Value = (i + 1);
+                    grid1.Rows[i].Cells["colItem"].Value = (i + 1);
                 }
 
                 grid1.EndEdit();
@@ -195,6 +203,7 @@ namespace estoque
                 dtPedido.Constraints.Clear();
                 dtPedido.Rows.Clear();
                 dtPedido.Merge(Consulta.RetornaDataSet(sql).Tables[0], true, MissingSchemaAction.Add);
+                VinculaGrid();
                 if (dtPedido.Rows.Count == 0)
                 {
                     if (rbOrdem.Checked)
@@ -302,8 +311,10 @@ namespace estoque
                                 for (int j = 0; j < listaCores.Count; j++)
                                 {
                                     // Column names are the lowercased colour names, and every
-                                    // lookup below uses the same lowercasing.
-                                    dtPedido.Columns.Add(listaCores[j].ToLower(), typeof(Double));
+                                    // lookup below uses the same lowercasing. A column kept from
+                                    // an earlier search is not added again.
+                                    if (!dtPedido.Columns.Contains(listaCores[j].ToLower()))
+                                        dtPedido.Columns.Add(listaCores[j].ToLower(), typeof(Double));
                                 }
                             }
                             //Varrem a lista de cores atribuindo aos pedidos correspondentes, em caso de não encontrar AV ou AVC 
@@ -462,23 +473,22 @@ namespace estoque
 
         /// <summary>
         /// Sets the 1-based item number and the 0-based "uso" position of each row from its place
-        /// in dtPedido, and reformats the postal code.
+        /// in the arranged list, and reformats the postal code.
         /// </summary>
         private void Reordenar()
         {
-            for (int i = 0; i < dtPedido.Rows.Count; i++)
+            // Rows keep their arranged order ("uso"); rows not placed yet (a new search or an added
+            // order) follow in table order. Removed rows are left out, so the numbers stay contiguous.
+            List<DataRow> linhas = new List<DataRow>(dtPedido.Select("uso IS NOT NULL", "uso"));
+            linhas.AddRange(dtPedido.Select("uso IS NULL"));
+            for (int i = 0; i < linhas.Count; i++)
             {
-                // Deleted rows are skipped but still take up an index, so after a removal the
-                // numbers can have gaps.
-                if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
-                    continue;
-
-                dtPedido.Rows[i]["itens"] = (i + 1);
-                dtPedido.Rows[i]["uso"] = i;
+                linhas[i]["itens"] = (i + 1);
+                linhas[i]["uso"] = i;
 
                 // The hyphen is removed before the mask is applied again, so running this
                 // repeatedly gives the same result.
-                dtPedido.Rows[i]["cep"] = padrao.utilitarios.RetornaMascaraCep(dtPedido.Rows[i]["cep"].ToString().Replace("-", ""));
+                linhas[i]["cep"] = padrao.utilitarios.RetornaMascaraCep(linhas[i]["cep"].ToString().Replace("-", ""));
             }
         }
 
@@ -544,8 +554,8 @@ namespace estoque
                 long numero;
                 long.TryParse(txtNumero.Text.Trim(), out numero);
 
-                // Duplicate guard. An order already in the list, including a removed row still
-                // held in the table, is not fetched again.
+                // Duplicate guard. An order already in the list is not fetched again; Select
+                // leaves out removed rows, so a removed order can be added back.
                 DataRow[] dr = dtPedido.Select("pedido = " + numero.ToString());
                 if (dr.Length == 0)
                 {
@@ -587,6 +597,7 @@ namespace estoque
                         // The row is appended to the current list, keeping the user's existing
                         // order and removals.
                         dtPedido.Merge(dt, true, MissingSchemaAction.Add);   
+                        VinculaGrid();
                         Reordenar();
                         // Loads delivery addresses for the added order's client only.
                         PegaEnderecoEntrega(dt.Rows[0]["id_cliente"].ToString());
@@ -634,6 +645,8 @@ namespace estoque
                             {
                                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                                 {
+                                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                                        continue;
                                     DataRow[] drOrdem = dtOrdem.Select("linha_digitavel = '" + dtPedido.Rows[i]["pedido"].ToString() + "'");
                                     if (drOrdem.Length > 0)
                                     {
@@ -690,6 +703,8 @@ namespace estoque
                                 //Irá atribuir 0 na propriedade visto que os pedidos pode ter ou não a cor da ordem
                                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                                 {
+                                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                                        continue;
                                     for (int j = 0; j < listaCores.Count; j++)
                                     {
                                         // Unlike the filter, this path does not recompute "peso"
@@ -731,6 +746,16 @@ namespace estoque
                     MessageBox.Show("Este pedido já foi inserido na lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono's DataGridView binds its columns only when its source is set, so the columns that a
+        /// merge adds to dtPedido are bound by setting the source again.
+        /// </summary>
+        void VinculaGrid()
+        {
+            grid1.DataSource = null;
+            grid1.DataSource = bsPedido;
         }
 
         /// <summary>
@@ -870,6 +895,8 @@ namespace estoque
                 // screen.
                 for (int i = 0; i < dtPedido.Rows.Count; i++)
                 {
+                    if (dtPedido.Rows[i].RowState == DataRowState.Deleted)
+                        continue;
                     DataRow drRelatorio = dtRelatorio.NewRow();
                     drRelatorio["Pedido"] = dtPedido.Rows[i]["pedido"];
                     drRelatorio["Entrega"] = dtPedido.Rows[i]["entrega"];
@@ -935,7 +962,7 @@ namespace estoque
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            if (dtPedido.Rows.Count == 0)
+            if (bsPedido.Count == 0)
             {
                 MessageBox.Show("Por favor, adicione pedidos antes de gerar um resumo de carga!", "Nenhum Pedido", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

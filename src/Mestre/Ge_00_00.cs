@@ -35,6 +35,8 @@ namespace Mestre
             menuPrincipal.Items.Add(menuEstoque);
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
+            AdicionaTela("Ordem de produção", () => new estoque.Op_06_00());
+            AdicionaTela("Ordem de coleta", () => new estoque.Et_15_00());
             AdicionaTela("Acerto de estoque", () => new estoque.Et_19_00());
         }
 
