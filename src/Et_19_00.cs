@@ -1,10 +1,8 @@
 using dataset;
 using Mestre;
 using Mestre.classes;
-using Mestre.gen_code;
 using Meus_Controles;
 using padrao;
-using padrao.relatorios_crystal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -460,6 +458,7 @@ namespace estoque
                 numero_item = numero_item + 1;
 
                 pedido_itemBindingSource.AddNew();
+                pedido_itemBindingSource.Position = pedido_itemBindingSource.Count - 1; // Mono's AddNew leaves Position on the first row
 
                 ((DataRowView)pedido_itemBindingSource.Current)["empresa_id"] = Empresa_id;
                 ((DataRowView)pedido_itemBindingSource.Current)["uso"] = 5;
@@ -1343,6 +1342,9 @@ namespace estoque
         {
             RadioButton rb = (RadioButton)sender;
             rb.ForeColor = rb.Checked ? Color.Maroon : Color.White;
+            // The event also comes for the radio being unchecked; only the checked one opens its screen.
+            if (!rb.Checked)
+                return;
 
             if (rb_zerar_estoque.Checked)
             {
