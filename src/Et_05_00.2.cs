@@ -307,7 +307,7 @@ namespace estoque
                     if (lst_lote.Count > 0)
                     {
                         DataTable dtCadLote = cs.RetornaDataSet("SELECT * FROM produtos_lote " +
-                                                                "WHERE empresa_id = " + Empresa_id + " AND " + string.Join(" OR ", lst_lote)).Tables[0];
+                                                                "WHERE empresa_id = " + Empresa_id + " AND (" + string.Join(" OR ", lst_lote) + ")").Tables[0];
 
                         for (int i = 0; i < dt_produto_movimentacao.Rows.Count; i++)
                         {

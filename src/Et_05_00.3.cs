@@ -479,7 +479,7 @@ namespace estoque
                                 " AND ni.empresa_id = ca.empresa_id " +
                                 " AND ni.modelo_nota = ca.modelo_nota " +
                                 " AND ni.nota = ca.nota " +
-                                " AND ni.codigo = pi.codigo AND CAST(cfo.codigo AS character) = ni.cfo ").Tables[0];
+                                " AND ni.codigo = pi.codigo AND CAST(cfo.codigo AS varchar) = ni.cfo ").Tables[0];
 
                             for (int b = 0; b < dt_produto_movimentacao.Rows.Count; b++)
                             {

@@ -502,6 +502,8 @@ namespace Estoque.Tests
                 "(24, 1, 7301, 5, '2026-10-01 09:00', '09:00:00', true, true, true), (24, 1, 7302, 2, '2026-11-05 10:00', '10:00:00', true, true, true)");
             Executa("INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, codigo1, produto, quantidade, unitario, operacao, atualizou_estoque, cfo, tabela) VALUES " +
                 "(24, 1, 7301, 1, '7024', '6', 'ARRUELA LISA 1/4', 100, 1.00, true, true, '1102', 1), (24, 1, 7302, 1, '7024', '6', 'ARRUELA LISA 1/4', 40, 1.50, false, true, '5102', 1)");
+            Executa("INSERT INTO caixa_movimento (empresa_id, uso, pedido, nota) VALUES (24, 1, 7301, 7311)");
+            Executa("INSERT INTO nota_item (empresa_id, nota, item, codigo, cfo) VALUES (24, 7311, 1, '7024', '1102')");
             Mestre.Properties.Settings.Default.SettingEmpresa = 24;
             Et_05_00 tela = AbrePeloMenu();
             try
@@ -517,7 +519,7 @@ namespace Estoque.Tests
 
                 string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, "importacao_mov_produtos(*).txt").Single());
                 Assert.Equal(2, linhas.Length);
-                Assert.Equal(new[] { "ARRUELA LISA 1/4", "01/10/2026 09:00:00", "09:00:00", "7301", "0", "DISTRIBUIDORA DE PARAFUSOS SUL LTDA", "100", "100", "1,00", "VENDA / COMPRA", "1,00", "7024", "1679" },
+                Assert.Equal(new[] { "ARRUELA LISA 1/4", "01/10/2026 09:00:00", "09:00:00", "7301", "7311", "DISTRIBUIDORA DE PARAFUSOS SUL LTDA", "100", "100", "1,00", "COMPRA PARA COMERCIALIZAÇÃO", "1,00", "7024", "1679" },
                     linhas[0].Split('|'));
                 Assert.Equal(new[] { "7302", "MERCADO BOA VISTA LTDA", "-40", "60", "1,50" }, linhas[1].Split('|').Skip(3).Take(6).Where((c, i) => i != 1));
             }
@@ -525,6 +527,8 @@ namespace Estoque.Tests
             {
                 tela.Close();
                 Executa("DELETE FROM pedido_item WHERE empresa_id = 24");
+                Executa("DELETE FROM caixa_movimento WHERE empresa_id = 24");
+                Executa("DELETE FROM nota_item WHERE empresa_id = 24");
                 Executa("DELETE FROM pedido WHERE empresa_id = 24");
                 Executa("DELETE FROM estoque WHERE empresa_id = 24");
                 Directory.Delete(pasta, true);
