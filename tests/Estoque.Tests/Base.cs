@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -64,6 +65,24 @@ namespace Estoque.Tests
             };
             vigia.Start();
         }
+
+        // Age no primeiro formulário que aparecer e satisfizer "qual" (os diálogos modais bloqueiam a chamada).
+        protected static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
+        {
+            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer { Interval = 50 };
+            relogio.Tick += (s, e) =>
+            {
+                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && qual(f));
+                if (dialogo == null)
+                    return;
+                relogio.Stop();
+                relogio.Dispose();
+                acao(dialogo);
+            };
+            relogio.Start();
+        }
+
+        protected static IEnumerable<Control> Todos(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
 
         protected static T Campo<T>(object alvo, string nome)
         {

@@ -41,22 +41,6 @@ namespace Estoque.Tests
             tela.btnFiltrar_Click(null, EventArgs.Empty);
         }
 
-        // Age sobre a janela modal que a tela abre (ShowDialog), quando ela aparece.
-        private static void AoAbrir(Func<Form, bool> qual, Action<Form> acao)
-        {
-            Timer vigia = new Timer { Interval = 100 };
-            vigia.Tick += (s, e) =>
-            {
-                Form janela = Application.OpenForms.Cast<Form>().FirstOrDefault(qual);
-                if (janela == null)
-                    return;
-                vigia.Stop();
-                vigia.Dispose();
-                acao(janela);
-            };
-            vigia.Start();
-        }
-
         // Diálogos do Mono (cor, pasta, arquivo) são um DialogForm.
         private static bool Dialogo(Form f)
         {
@@ -116,7 +100,7 @@ namespace Estoque.Tests
             try
             {
                 // duplo clique na linha do 1003
-                AoAbrir(f => f is padrao.Re_05_00, f =>
+                QuandoAbrir(f => f is padrao.Re_05_00, f =>
                 {
                     Grid3 lista = ((padrao.Re_05_00)f).grid31;
                     lista.CurrentCell = lista.Rows.Cast<DataGridViewRow>().First(l => l.Cells[0].Value.ToString() == "1003").Cells[0];
@@ -127,7 +111,7 @@ namespace Estoque.Tests
                 Assert.Equal("ARGAMASSA AC-I 20KG", Campo<TextBox>(tela, "txtDescricao").Text);
 
                 // Enter na linha do 1005
-                AoAbrir(f => f is padrao.Re_05_00, f =>
+                QuandoAbrir(f => f is padrao.Re_05_00, f =>
                 {
                     Grid3 lista = ((padrao.Re_05_00)f).grid31;
                     lista.CurrentCell = lista.Rows.Cast<DataGridViewRow>().First(l => l.Cells[0].Value.ToString() == "1005").Cells[0];
@@ -387,7 +371,7 @@ namespace Estoque.Tests
                 Filtra(tela, Setembro, Dezembro);
                 Panel saida = Campo<Panel>(tela, "panel_saida");
                 Campo<ColorDialog>(tela, "colorDialog").Color = Color.Gold;
-                AoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
+                QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
                 Chama(tela, "panel3_Click", saida, EventArgs.Empty);
                 Assert.Equal(Color.Gold.ToArgb(), saida.BackColor.ToArgb());
                 Assert.Equal(Color.Gold.ToArgb(), Grade(tela).Rows[1].DefaultCellStyle.BackColor.ToArgb());
@@ -399,7 +383,7 @@ namespace Estoque.Tests
                 Assert.Equal(Color.LightGray, Campo<Panel>(tela, "panel_acerto_custo_medio").BackColor);
 
                 Campo<ColorDialog>(tela, "colorDialog").Color = Color.Plum;
-                AoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
+                QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
                 Chama(tela, "panel_movimentacao_Click", null, EventArgs.Empty);
                 Chama(tela, "btn_salvar_cores_Click", null, EventArgs.Empty);
                 Assert.True(File.Exists(arquivo));
@@ -460,7 +444,7 @@ namespace Estoque.Tests
                 Carrega(tela, "1001");
                 Filtra(tela, Setembro, Dezembro);
                 // no diálogo "Salvar como" digita o nome do arquivo e clica Save
-                AoAbrir(Dialogo, f =>
+                QuandoAbrir(Dialogo, f =>
                 {
                     Control[] controles = Todos(f).ToArray();
                     controles.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = arquivo;
@@ -479,15 +463,6 @@ namespace Estoque.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Todos(Control pai)
-        {
-            foreach (Control filho in pai.Controls)
-            {
-                yield return filho;
-                foreach (Control neto in Todos(filho))
-                    yield return neto;
-            }
-        }
 
         [Fact]
         public void TxtDaEmpresa24TemUmaLinhaPorMovimentoNaPastaEscolhida()
@@ -514,7 +489,7 @@ namespace Estoque.Tests
                 Campo<DateTimePicker>(tela, "data_final").Value = Dezembro;
                 // a pasta vem escolhida no diálogo, que se fecha com OK
                 Campo<FolderBrowserDialog>(tela, "folderBrowserDialog1").SelectedPath = pasta;
-                AoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
+                QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
                 Chama(tela, "btn_txt_Click_1", null, EventArgs.Empty);
 
                 string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, "importacao_mov_produtos(*).txt").Single());
@@ -548,7 +523,7 @@ namespace Estoque.Tests
                 grade.CurrentCell = linha.Cells["nota"];
                 string titulo = null;
                 object[] item = null;
-                AoAbrir(f => f is nota.Ge_79_22, f =>
+                QuandoAbrir(f => f is nota.Ge_79_22, f =>
                 {
                     titulo = f.Text;
                     DataGridView itens = Todos(f).OfType<DataGridView>().First();
@@ -572,7 +547,7 @@ namespace Estoque.Tests
             try
             {
                 bool abriu = false;
-                AoAbrir(f => f is Et_05_10, f => { abriu = true; f.Close(); });
+                QuandoAbrir(f => f is Et_05_10, f => { abriu = true; f.Close(); });
                 Chama(tela, "btn_imprimir_Click", null, EventArgs.Empty);
                 Assert.True(abriu);
             }

@@ -44,22 +44,7 @@ namespace Estoque.Tests
         private static object Valor(string sql, params object[] valores) => Banco.RetornaDataSet(sql, valores).Tables[0].Rows[0][0];
 
         // Quando uma janela do tipo abrir (ShowDialog), faz a ação nela e a fecha.
-        private static void QuandoAbrir(string tipo, Action<Form> acao)
-        {
-            System.Windows.Forms.Timer vigia = new System.Windows.Forms.Timer { Interval = 50 };
-            vigia.Tick += (s, e) =>
-            {
-                Form janela = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == tipo && f.Visible);
-                if (janela == null)
-                    return;
-                vigia.Stop();
-                acao(janela);
-                janela.Close();
-            };
-            vigia.Start();
-        }
-
-        private static IEnumerable<Control> Todos(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
+        private static void QuandoAbrir(string tipo, Action<Form> acao) => QuandoAbrir(f => f.GetType().Name == tipo, f => { acao(f); f.Close(); });
 
         private static void Autoriza(string usuario, string senha)
         {

@@ -40,22 +40,6 @@ namespace Estoque.Tests
             return Campo<T>(tela, nome);
         }
 
-        // Age no primeiro formulário que aparecer e satisfizer "qual" (os diálogos modais bloqueiam a chamada).
-        private static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
-        {
-            Timer relogio = new Timer { Interval = 50 };
-            relogio.Tick += (s, e) =>
-            {
-                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && qual(f));
-                if (dialogo == null)
-                    return;
-                relogio.Stop();
-                relogio.Dispose();
-                acao(dialogo);
-            };
-            relogio.Start();
-        }
-
         // Relatório mostrado no visualizador (relatorios_crystal.AbreTela).
         private static ReportDocument Visualizado()
         {
