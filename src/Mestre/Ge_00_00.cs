@@ -36,9 +36,9 @@ namespace Mestre
             MainMenuStrip = menuPrincipal;
             Controls.Add(menuPrincipal);
             AdicionaTela("Movimentação por produto", () => new estoque.Et_05_00());
-            AdicionaTela("Ordem de produção", () => new estoque.Op_06_00());
             AdicionaTela("Ordem de coleta", () => new estoque.Et_15_00());
             AdicionaTela("Acerto de estoque", () => new estoque.Et_19_00());
+            AdicionaTela("Ordem de produção", () => new estoque.Op_06_00());
         }
 
         private void AdicionaTela(string texto, Func<Form> cria)
