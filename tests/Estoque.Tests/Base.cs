@@ -16,6 +16,13 @@ namespace Estoque.Tests
     {
         protected static readonly comandos_sql Banco = new comandos_sql();
 
+        // Os diálogos de arquivo do Mono reabrem na pasta do último uso (~/.mono/mwf_config), que pode
+        // ser de um checkout que já não existe: os testes começam sem essa lembrança.
+        static Base()
+        {
+            System.IO.File.Delete(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
+        }
+
         protected Base()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
