@@ -25,6 +25,6 @@ fi
 if [ -z "$(psql_ -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = 'estoque'")" ]; then
     psql_ -d postgres -c "CREATE DATABASE estoque"
     psql_ -d postgres -c "ALTER DATABASE estoque SET DateStyle TO 'ISO, DMY'"
-    psql_ -d estoque -f schema.sql >/dev/null
-    psql_ -d estoque -f exemplo.sql >/dev/null
+    psql_ -d estoque < schema.sql >/dev/null
+    psql_ -d estoque < exemplo.sql >/dev/null
 fi

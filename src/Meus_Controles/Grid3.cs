@@ -87,6 +87,41 @@ namespace Meus_Controles
             }
         }
 
+        // Colunas de combinação com DataSource: o Mono não mostra o DisplayMember do valor da célula nem
+        // grava o ValueMember do item escolhido; a célula da grade faz as duas traduções, como no .NET.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewComboBoxColumn coluna)
+                coluna.CellTemplate = new CelulaCombo();
+            base.OnColumnAdded(e);
+        }
+
+        private class CelulaCombo : DataGridViewComboBoxCell
+        {
+            private object Traduz(object valor, string de, string para)
+            {
+                if (DataSource != null && !string.IsNullOrEmpty(de) && !string.IsNullOrEmpty(para))
+                    foreach (object item in Items)
+                    {
+                        PropertyDescriptorCollection campos = TypeDescriptor.GetProperties(item);
+                        if (Equals(campos[de].GetValue(item), valor))
+                            return campos[para].GetValue(item);
+                    }
+                return valor;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return base.GetFormattedValue(Traduz(value, ValueMember, DisplayMember), rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object valor = Traduz(formattedValue, DisplayMember, ValueMember);
+                return valor != formattedValue ? valor : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             if (e.Control is TextBox caixa)

@@ -131,8 +131,16 @@ namespace Estoque.Tests
             Digita(tela, "6002");
             DataTable grade = Grade(tela);
             Grid3 grid = Campo<Grid3>(tela, "grid31");
-            grade.Rows[0]["operacao"] = 1;
-            grade.Rows[0]["nova_qtde"] = 3.0;
+            grid.CurrentCell = grid.Rows[0].Cells["operacao"];
+            grid.BeginEdit(true);
+            ComboBox escolha = (ComboBox)grid.EditingControl;
+            escolha.SelectedIndex = escolha.FindStringExact("+");
+            grid.CurrentCell = grid.Rows[0].Cells["nova_qtde"];
+            Assert.Equal(1, grade.Rows[0]["operacao"]);
+            Assert.Equal("+", grid.Rows[0].Cells["operacao"].FormattedValue);
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = "3";
+            grid.EndEdit();
             grade.Rows[1]["valor"] = 0.2;
             grade.Rows[1]["custo_mercadoria"] = 0.09;
             grade.Rows[1]["custo_medio"] = 0.06;
