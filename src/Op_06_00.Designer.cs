@@ -137,9 +137,9 @@ namespace estoque
             this.tabAprovacao = new System.Windows.Forms.TabPage();
             this.gridAprovacao = new System.Windows.Forms.DataGridView();
             this.tabNotas = new System.Windows.Forms.TabPage();
-            this.gridNotas = new System.Windows.Forms.DataGridView();
+            this.gridNotas = new Meus_Controles.Grid3();
             this.tabLib = new System.Windows.Forms.TabPage();
-            this.gridLiberacao = new System.Windows.Forms.DataGridView();
+            this.gridLiberacao = new Meus_Controles.Grid3();
             this.btnNovaOrdem = new System.Windows.Forms.Button();
             this.btnSalvar = new System.Windows.Forms.Button();
             this.btnCancelar = new System.Windows.Forms.Button();
@@ -1622,9 +1622,9 @@ namespace estoque
         private System.Windows.Forms.TabPage tabAprovacao;
         private System.Windows.Forms.DataGridView gridAprovacao;
         private System.Windows.Forms.TabPage tabNotas;
-        private System.Windows.Forms.DataGridView gridNotas;
+        private Meus_Controles.Grid3 gridNotas;
         private System.Windows.Forms.TabPage tabLib;
-        private System.Windows.Forms.DataGridView gridLiberacao;
+        private Meus_Controles.Grid3 gridLiberacao;
         private System.Windows.Forms.Button btnNovaOrdem;
         private System.Windows.Forms.Button btnSalvar;
         private System.Windows.Forms.Button btnCancelar;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -80,6 +81,21 @@ namespace Meus_Controles
             try
             {
                 base.OnCellValidating(e);
+                if (!e.Cancel && DataSource != null && mono && Rows[e.RowIndex].IsNewRow)
+                {
+                    if (!(e.FormattedValue is DBNull))
+                    {
+                        DataTable tabela = ((DataView)((CurrencyManager)BindingContext[DataSource, DataMember]).List).Table;
+                        DataRow linha = tabela.NewRow();
+                        linha[Columns[e.ColumnIndex].DataPropertyName] = e.FormattedValue;
+                        tabela.Rows.Add(linha);
+                    }
+                    bool comFoco = ContainsFocus;
+                    CancelEdit();
+                    if (comFoco)
+                        Focus();
+                    e.Cancel = true;
+                }
             }
             finally
             {
@@ -120,6 +136,46 @@ namespace Meus_Controles
                 object valor = Traduz(formattedValue, DisplayMember, ValueMember);
                 return valor != formattedValue ? valor : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
+        }
+
+        // Grade ligada a uma tabela, no Mono: a linha nova da grade acrescenta à fonte itens pendentes que
+        // o Mono desencontra das linhas (uma linha vazia a mais, a digitada em outra). Aqui a linha nova
+        // não acrescenta nada ao ser escolhida; o valor digitado nela, ao ser validado, vira uma linha da
+        // tabela (OnCellValidating) e a linha nova volta vazia.
+        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DataSource == null || !mono)
+                base.OnUserAddedRow(e);
+        }
+
+        // Entrar na linha nova põe a posição da lista além do fim, e a lista puxa a célula atual de volta
+        // à última linha: esse movimento é ignorado. Sair da linha nova depois de digitar grava a linha
+        // (abaixo) e desfaz a edição: o movimento, pelo teclado ou pelo mouse, segue.
+        private bool entrandoNaLinhaNova;
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (entrandoNaLinhaNova)
+                return true;
+            entrandoNaLinhaNova = mono && DataSource != null && rowIndex >= 0 && rowIndex == NewRowIndex;
+            try
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick)
+                    || !IsCurrentCellInEditMode && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                entrandoNaLinhaNova = false;
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (CurrentRow != null && CurrentRow.IsNewRow)
+                EndEdit();
+            base.OnMouseDown(e);
         }
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)

@@ -58,6 +58,20 @@ namespace Estoque.Tests
                 dt.Rows.Add(linha);
         }
 
+        // Digita as linhas na linha nova da grade, como o usuário: escolhe a célula, digita e tecla Enter.
+        private void Digita(string aba, string grade, params string[] textos)
+        {
+            C<TabControl>("tabControl1").SelectedTab = C<TabPage>(aba);
+            DataGridView dgv = C<DataGridView>(grade);
+            foreach (string texto in textos)
+            {
+                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[0];
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = texto;
+                Chama(dgv, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+            }
+        }
+
         [Fact]
         public void AbreComProcessoPadraoEncarregadosUnidadesEDecimais()
         {
@@ -170,14 +184,15 @@ namespace Estoque.Tests
         {
             C<TextBox>("txtNumero").Text = "9001";
             C<TextBox>("txtCliente").Text = "MERCADO BOA VISTA LTDA";
-            Linhas(C<DataTable>("dtNotasCompra"), new object[] { 120 }, new object[] { 120 }, new object[] { 98 });
-            Linhas(C<DataTable>("dtLiberacao"), new object[] { "ANA PAULA" }, new object[] { "MARCOS" });
+            Digita("tabNotas", "gridNotas", "120", "98");
+            Digita("tabLib", "gridLiberacao", "JOAO", "MARIA");
+            Assert.Equal(new object[] { 120, 98 }, C<DataTable>("dtNotasCompra").Rows.Cast<DataRow>().Select(r => r["nota"]));
 
             Chama(tela, "btnImprimir_Click", null, EventArgs.Empty);
             string mostrado = Visualizado().Renderizar();
             Assert.Contains("cliente: MERCADO BOA VISTA LTDA", mostrado);
             Assert.Contains("nota: 120/98", mostrado);
-            Assert.Contains("encarregado: ANA PAULA/MARCOS", mostrado);
+            Assert.Contains("encarregado: JOAO/MARIA", mostrado);
             Assert.Contains("casas_decimais_qtde: 3", mostrado);
 
             string pasta = Path.Combine(Path.GetTempPath(), "op06-" + Guid.NewGuid().ToString("N"));
@@ -212,6 +227,7 @@ namespace Estoque.Tests
             Linhas(C<DataTable>("dtComposicao"), new object[] { "AREIA", "5" }, new object[] { "CAL", "2" });
             Linhas(C<DataTable>("dtEstrutura"), new object[] { "SOLVENTE", "2,5", "LT" }, new object[] { "TINTA", "1", "GL" });
             Linhas(C<DataTable>("dtAprovacao"), new object[] { "SIM", "14/12/2026", "SIM", "100", "4", "ANA", "1201" });
+            Linhas(C<DataTable>("dtNotasCompra"), new object[] { 120 }, new object[] { 120 }, new object[] { 98 });
             DataTable liberacao = C<DataTable>("dtLiberacao");
             Linhas(liberacao, new object[] { "ANA PAULA" }, new object[] { "JOSÉ" }, new object[] { "MARCOS" });
             liberacao.AcceptChanges();
@@ -232,6 +248,7 @@ namespace Estoque.Tests
             Assert.Equal(DBNull.Value, TabelaDoRelatorio(rpt, "pedido").Rows[2]["data"]);
             Assert.Equal(5, TabelaDoRelatorio(rpt, "nota").Rows.Count);
             Assert.Equal("1201", TabelaDoRelatorio(rpt, "nota").Rows[0]["nota"]);
+            Assert.Contains("nota: 120/98", rpt.Renderizar());
             Assert.Contains("encarregado: ANA PAULA/MARCOS", rpt.Renderizar());
             // as tabelas das grades ficam como estavam
             Assert.Equal(4, parametros.Rows.Count);
