@@ -155,6 +155,7 @@ namespace estoque
                         }
                         else
                         {
+                            dt_produto_estoque.Clear();
                             dt_produto_movimentacao.Clear();
                             pinta_grid();
                             MessageBox.Show("Produto não encontrado !"+"\n"+"Verifique se o código foi digitado corretamente !",
@@ -464,11 +465,9 @@ namespace estoque
                                 // the last grid row.
                                 decimal xx = Math.Round(Convert.ToDecimal(dt_produto_movimentacao.Rows[dt_produto_movimentacao.Rows.Count - 1]["qtde_atual"]), decimais_qtde);
                                 lblEstoque.Text = xx.ToString();
-                                // The decimal text is changed into SQL form by dropping '.' and
-                                // turning ',' into '.'. For example, "1.234,5" becomes "1234.5",
-                                // which relies on a culture that uses a comma as the decimal
-                                // separator.
-                                cs.RetornaUpdate("UPDATE estoque SET quantidade =" + xx.ToString().Replace(".", "").Replace(",", ".") + " WHERE empresa_id =" + Empresa_id + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
+                                // The decimal goes into the SQL in invariant form, with a dot as
+                                // the decimal separator, whatever the culture.
+                                cs.RetornaUpdate("UPDATE estoque SET quantidade =" + xx.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE empresa_id =" + Empresa_id + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
                             }
 
                         }

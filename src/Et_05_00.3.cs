@@ -421,8 +421,8 @@ namespace estoque
                 DataTable dtProdutos = sql.RetornaDataSet("SELECT e.codigo FROM estoque e, pedido p, pedido_item pi "+
                     "WHERE e.empresa_id = "+ Empresa_id.ToString() +" AND e.codigo = pi.codigo " +
                     " AND pi.empresa_id = e.empresa_id "+
-                    " AND p.empresa_id = p.empresa_id AND p.pedido = pi.pedido AND p.uso = pi.uso " +
-                    " AND p.emissao BETWEEN '" + data_inicial.Value.Date + "' AND '" + data_final.Value.Date + "'").Tables[0];
+                    " AND p.empresa_id = pi.empresa_id AND p.pedido = pi.pedido AND p.uso = pi.uso " +
+                    " AND p.emissao >= @p0 AND p.emissao < @p1", data_inicial.Value.Date, data_final.Value.Date.AddDays(1)).Tables[0];
                 dtProdutos = dtProdutos.DefaultView.ToTable(true, "codigo"); // um produto uma vez só: a consulta traz um por item
 
                 // dt_produto_movimentacao is replaced for each product, so after the export it
@@ -569,9 +569,10 @@ namespace estoque
 
                         // The file name uses day-month-year hour-minute without zero padding. Two
                         // exports to one folder in the same minute share a name, and this
-                        // StreamWriter constructor overwrites an existing file.
-                        StreamWriter w1 = new StreamWriter(folderBrowserDialog1.SelectedPath + "\\importacao_mov_produtos("
-                            + DateTime.Now.Date.Day + "-" + DateTime.Now.Date.Month + "-" + DateTime.Now.Date.Year + " " + DateTime.Now.TimeOfDay.Hours + "-" + DateTime.Now.Minute + ").txt");
+                        // StreamWriter constructor overwrites an existing file. The file is closed
+                        // even when writing a row throws.
+                        using (StreamWriter w1 = new StreamWriter(folderBrowserDialog1.SelectedPath + "\\importacao_mov_produtos("
+                            + DateTime.Now.Date.Day + "-" + DateTime.Now.Date.Month + "-" + DateTime.Now.Date.Year + " " + DateTime.Now.TimeOfDay.Hours + "-" + DateTime.Now.Minute + ").txt"))
                         for (int i = 0; i < dt_produto_exportacao.Rows.Count; i++)
                         {
 
@@ -612,7 +613,6 @@ namespace estoque
                                  dt_produto_exportacao.Rows[i]["codigo"].ToString() + "|" +
                                  codigo1);
                         }
-                        w1.Close();
                     }
                     else
                     {

@@ -32,6 +32,9 @@ namespace estoque
                 filtroMovimentacao = " AND atualizou_estoque = false";
             else if (rb_tudo.Checked)
                 filtroMovimentacao = "";
+            // A CFOP typed in the filters panel stays applied, as txtFiltroCFOP_TextChanged applies it.
+            if (txtFiltroCFOP.Text.Trim().Length == 4)
+                filtroMovimentacao += " AND cfop = '" + txtFiltroCFOP.Text.Trim().Replace("'", "''") + "'";
 
             DateTime inicio = data_inicial.Value.Date;
             // End of the final day (date + 1 day − 1 s), so every movement on the final date

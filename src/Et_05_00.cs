@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Mestre.classes;
@@ -91,7 +92,7 @@ namespace estoque
         /// </summary>
         private void MontaListaPedidosDi()
         {
-            string lista = "";
+            List<int> lista = new List<int>();
 
             // Columns are added on the first call only. Later calls reuse the table.
             if (dt_notas_com_di.Columns.Count == 0)
@@ -104,28 +105,27 @@ namespace estoque
             for (int i = 0; i < dtProdutos_di.Rows.Count; i++)
             {
                 // Each observacao may itself hold several comma-separated notas, and all are
-                // joined into one list. Every piece must be a number: the list goes into an IN
-                // clause, and each piece later goes into a Select filter.
-                lista = lista.Length == 0 ? dtProdutos_di.Rows[i]["observacao"].ToString().Trim() : lista + "," + dtProdutos_di.Rows[i]["observacao"].ToString().Trim();
+                // joined into one list. Only the pieces that are numbers are notas: blank or
+                // other text is left out of the list and of the Select filter below.
+                foreach (string peca in dtProdutos_di.Rows[i]["observacao"].ToString().Split(','))
+                    if (int.TryParse(peca.Trim(), out int numero))
+                        lista.Add(numero);
             }
 
-            // With no notas, the table keeps the rows from the previous call.
-            if (lista.Trim().Length > 0)
+            dt_notas_com_di.Rows.Clear();
+            if (lista.Count > 0)
             {
                 DataTable dt_caixa = new DataTable();
                 comandos_sql objcmd = new comandos_sql();
-                // Single quotes in the code are doubled so the value stays inside the SQL string
-                // literal.
+                // The notas and the code of this product's DI rows go in as parameters.
                 dt_caixa = objcmd.RetornaDataSet(" SELECT DISTINCT pi.atualizou_estoque,c.pedido,c.nota FROM caixa_movimento c,pedido_item pi " +
                                                 " WHERE c.empresa_id=" + Empresa_id.ToString() +
                                                 " AND c.uso =1 " +
-                                                " AND c.nota in(" + lista + ") " +
+                                                " AND c.nota = ANY(@p0) " +
                                                 " AND pi.empresa_id = c.empresa_id " +
                                                 " AND pi.uso =1 " +
                                                 " AND pi.pedido = c.pedido " +
-                                                " AND pi.codigo = '" + txtCodigo.Text.Trim().Replace("'", "''") + "'").Tables[0];
-
-                dt_notas_com_di.Rows.Clear();
+                                                " AND pi.codigo = @p1", lista.ToArray(), dtProdutos_di.Rows[0]["codigo"].ToString().Trim()).Tables[0];
 
                 for (int i = 0; i < dtProdutos_di.Rows.Count; i++)
                 {
@@ -133,7 +133,9 @@ namespace estoque
 
                     for (int j = 0; j < notas.Count(); j++)
                     {
-                        var foundRowsCaixa = dt_caixa.Select("nota=" + notas[j].ToString().Trim() + " AND atualizou_estoque = true");
+                        if (!int.TryParse(notas[j].Trim(), out int nota))
+                            continue;
+                        var foundRowsCaixa = dt_caixa.Select("nota=" + nota + " AND atualizou_estoque = true");
 
                         for (int k = 0; k < foundRowsCaixa.Count(); k++)
                         {

@@ -460,10 +460,11 @@ namespace estoque
                 catch
                 { }
             }
-            else if (e.ColumnIndex == 1)
+            else if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
-                // Removing through the binding source marks the row Deleted in dtPedido. Printing
-                // is turned off once no rows are left.
+                // A click on the column header (row -1) removes nothing. Removing through the
+                // binding source marks the row Deleted in dtPedido. Printing is turned off once no
+                // rows are left.
                 bsPedido.RemoveCurrent();
                 tbrImprimir.Enabled = bsPedido.Count > 0;
 

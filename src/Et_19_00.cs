@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -72,8 +73,8 @@ namespace estoque
         /// <summary>
         /// Builds the group tree. Row 0 of the ordered query is taken as the root, so the table
         /// must have at least one row. Direct children of the root are added first. Every deeper
-        /// row is then attached by Buscar under the node whose Tag equals its parent id. This call
-        /// runs on the BackgroundWorker.
+        /// row is then attached by Buscar under the node whose Tag equals its parent id. The
+        /// BackgroundWorker runs this call on the UI thread, which owns the tree.
         /// </summary>
         private void CarregaGrupos()
         {
@@ -312,16 +313,15 @@ namespace estoque
         }
         /// <summary>
         /// Turns each grid row into queued UPDATE statements and one order item. An item is added
-        /// even when no field was flagged. Every item gets item number 1, because numero_item is
-        /// reset on each pass. The item quantity is always stored as a positive number. Direction
-        /// is kept in the "operacao" field: true means stock went up.
+        /// even when no field was flagged. Items are numbered from 1 in grid order. The item
+        /// quantity is always stored as a positive number. Direction is kept in the "operacao"
+        /// field: true means stock went up.
         /// </summary>
         private void Item()
         {
-            
+            int numero_item = 0;
             for (int i = 0; i < dt_produtos_acerto.Rows.Count; i++)
             {
-                int numero_item = 0;
 
                 double qtde = 0;
                 double valor = 0;
@@ -348,16 +348,15 @@ namespace estoque
 
                     if ((int)dt_produtos_acerto.Rows[i]["operacao"] == 1)
                     {
-                        // Decimal text is rewritten as an SQL literal by dropping "." and turning
-                        // "," into "."; for example, "12,5" becomes "12.5". This relies on the
-                        // current culture writing a comma as the decimal separator.
-                        update_estoque1 = "quantidade = (quantidade + " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString().Replace(".", "").Replace(",", ".") + ")";
+                        // Decimals go into the SQL in invariant form: 12,5 is written "12.5",
+                        // whatever the culture.
+                        update_estoque1 = "quantidade = (quantidade + " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture) + ")";
                         qtde = Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde); 
                         entrada = true;
                     }
                     else if ((int)dt_produtos_acerto.Rows[i]["operacao"] == 2)
                     {
-                        update_estoque1 = "quantidade = (quantidade - " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString().Replace(".", "").Replace(",", ".") + ")";
+                        update_estoque1 = "quantidade = (quantidade - " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture) + ")";
                         qtde = Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde);
                         entrada = false;
                     }
@@ -381,13 +380,13 @@ namespace estoque
 
                         if (new_qtde > 0)
                         {
-                            update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString().Replace(".", "").Replace(",", ".");
+                            update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture);
                             qtde = new_qtde;
                             entrada = true;
                         }
                         else if (new_qtde < 0)
                         {
-                            update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString().Replace(".", "").Replace(",", ".");
+                            update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture);
                             qtde = new_qtde;
                             entrada = false;
                         }
@@ -401,13 +400,13 @@ namespace estoque
                 if ((bool)dt_produtos_acerto.Rows[i]["atualizou_custo"] == true)
                 {
                     frete = Math.Round((double)dt_produtos_acerto.Rows[i]["custo_mercadoria"], decimais_valor);
-                    update_estoque2 = "custo_mercadoria = " + frete.ToString().Replace(".", "").Replace(",", ".");
+                    update_estoque2 = "custo_mercadoria = " + frete.ToString(CultureInfo.InvariantCulture);
                 }
 
                 if ((bool)dt_produtos_acerto.Rows[i]["atualizou_custo_medio"] == true)
                 {
                     desconto = Math.Round((double)dt_produtos_acerto.Rows[i]["custo_medio"], decimais_valor);
-                    update_estoque3 = " custo_medio = " + desconto.ToString().Replace(".", "").Replace(",", ".");
+                    update_estoque3 = " custo_medio = " + desconto.ToString(CultureInfo.InvariantCulture);
                 }
 
                 if ((bool)dt_produtos_acerto.Rows[i]["atualizou_valor"] == true)
@@ -418,12 +417,13 @@ namespace estoque
                 // The sale price is written only when it was flagged and rounds to more than zero.
                 // A price edited down to 0 is not saved.
                 if (valor > 0)
-                    strConsultas.Add("UPDATE estoque_venda SET valor=" + valor.ToString().Replace(".", "").Replace(",", ".") + " WHERE empresa_id = " + Empresa_id.ToString()
+                    strConsultas.Add("UPDATE estoque_venda SET valor=" + valor.ToString(CultureInfo.InvariantCulture) + " WHERE empresa_id = " + Empresa_id.ToString()
                                     + " AND codigo='" + dt_produtos_acerto.Rows[i]["codigo"].ToString().Replace("'", "''") + "' AND tabela = 1");
 
                 // A cost edited down to 0 makes frete or desconto zero. The row still reaches this
                 // point only when the quantity was flagged. The SET list is joined with commas, in
-                // the order quantity, cost, average cost.
+                // the order quantity, cost, average cost; an empty list (operation 0, or "=" with
+                // no difference) queues no UPDATE.
                 if (atualizou_estoque == true || desconto > 0 || frete > 0)
                 {
                     string update_estoque_concat = "";
@@ -445,8 +445,9 @@ namespace estoque
                             update_estoque3 : update_estoque_concat + "," + update_estoque3;
                     }
 
-                    strConsultas.Add("UPDATE estoque SET " + update_estoque_concat +
-                        " WHERE empresa_id=" + Empresa_id.ToString() + " AND codigo = '" + dt_produtos_acerto.Rows[i]["codigo"].ToString().Replace("'", "''") + "'");
+                    if (update_estoque_concat.Length > 0)
+                        strConsultas.Add("UPDATE estoque SET " + update_estoque_concat +
+                            " WHERE empresa_id=" + Empresa_id.ToString() + " AND codigo = '" + dt_produtos_acerto.Rows[i]["codigo"].ToString().Replace("'", "''") + "'");
                     
                 }
 
@@ -833,8 +834,7 @@ namespace estoque
                 else
                 {
                     // With no operation, a new quantity equal to the stock is cleared back to 0.
-                    // This is an object comparison of the two boxed cell values.
-                    if (grid31.Rows[i].Cells["quantidade"].Value == grid31.Rows[i].Cells["nova_qtde"].Value)
+                    if (grid31.Rows[i].Cells["quantidade"].Value.Equals(grid31.Rows[i].Cells["nova_qtde"].Value))
                     {
                         nova_qtde_nul = true;
                         grid31.Rows[i].Cells["atualizou_quantidade"].Value = false;
@@ -946,7 +946,8 @@ namespace estoque
 
             if(e.ColumnIndex==nova_qtde.Index || e.ColumnIndex == valor_venda.Index || e.ColumnIndex == custo_mercadoria.Index || e.ColumnIndex == custo_medio.Index)
             {
-                if((double)grid31.CurrentRow.Cells[e.ColumnIndex].Value < 0)
+                // The typed value is checked, not the one the cell still holds.
+                if (double.TryParse(e.FormattedValue.ToString(), out double digitado) && digitado < 0)
                 {
                     toolTip1.ToolTipTitle = "NÃO É PERMITIDO INSERIR NUMEROS NEGATIVOS!";
                     toolTip1.Active = true;
@@ -973,6 +974,9 @@ namespace estoque
                             grid31.CurrentRow.Cells[e.ColumnIndex].Value = 0;
                         }
                     }
+                    // The typed text is dropped, so the value set above is the one that stays.
+                    grid31.CancelEdit();
+                    e.Cancel = true;
                 }
             }
 
@@ -1217,11 +1221,13 @@ namespace estoque
 
         private void bgCarregaGrupo_DoWork(object sender, DoWorkEventArgs e)
         {
-            CarregaGrupos();
+            Invoke((MethodInvoker)CarregaGrupos);
         }
 
         private void bgCarregaGrupo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
             tvGrupo.ExpandAll();
         }
 
@@ -1306,6 +1312,7 @@ namespace estoque
                     this.custo_mercadoria.ReadOnly = false;
                     this.custo_medio.ReadOnly = false;
                 }
+                pa.Dispose();
             }
             
         }
@@ -1355,6 +1362,7 @@ namespace estoque
                 {
                     Et_17_00 et_17 = new Et_17_00(true);
                     et_17.ShowDialog();
+                    et_17.Dispose();
                 }
                 else
                 {
@@ -1366,7 +1374,9 @@ namespace estoque
                     {
                         Et_17_00 et_17 = new Et_17_00(true);
                         et_17.ShowDialog();
+                        et_17.Dispose();
                     }
+                    pa_20.Dispose();
                 }
             }
 
@@ -1374,12 +1384,14 @@ namespace estoque
             {
                 Et_20_00 et_20 = new Et_20_00(true);
                 et_20.ShowDialog();
+                et_20.Dispose();
             }
 
             if (rb_acerto_lote.Checked)
             {
                 Et_19_20 et_19 = new Et_19_20(true);
                 et_19.ShowDialog();
+                et_19.Dispose();
             }
         }
     }

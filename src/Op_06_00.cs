@@ -365,9 +365,6 @@ namespace estoque
                             CrExportOptions.FormatOptions = CrFormatTypeOptions;
                         }
                         rpt6100.Export();
-                        // The report is disposed only after a successful export. On the screen
-                        // path it stays alive for the viewer.
-                        rpt6100.Dispose();
                         // Only the interactive export offers to open the file. tipo 3 stays
                         // silent.
                         if (tipo == 2)
@@ -387,6 +384,9 @@ namespace estoque
                         sql_padrao_.relata_erros(this.Name, exp.Message, padrao.utilitarios.GetCurrentMethod(), exp.StackTrace.ToString());
                     }
                 }
+                // Off the screen path the report is done with, whether it was exported, failed or
+                // had no path. On the screen path it stays alive for the viewer.
+                rpt6100.Dispose();
             }
         }
         #endregion

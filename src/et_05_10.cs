@@ -87,13 +87,15 @@ namespace estoque
                 linha["nome"]           = sel.drRetorno["nome"];
                 dtClientes.Rows.Add(linha);
             }
+            sel.Dispose();
         }
 
         private void grid32_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only the remove column deletes. bsClientes.Current is assumed to be the clicked row,
-            // since clicking a cell moves the binding position to it.
-            if (e.ColumnIndex == colRemCliente.Index)
+            // Only a cell of the remove column deletes; its header (row -1) does not.
+            // bsClientes.Current is assumed to be the clicked row, since clicking a cell moves the
+            // binding position to it.
+            if (e.ColumnIndex == colRemCliente.Index && e.RowIndex >= 0)
             {
                 ((DataRowView)bsClientes.Current).Delete();
             }

@@ -135,6 +135,8 @@ namespace Estoque.Tests
         public void FiltrarMostraSaldoCustoNotaLotesECoresECorrigeOEstoque()
         {
             Executa("UPDATE estoque SET quantidade = 180 WHERE empresa_id = 1 AND codigo = '1002'");
+            // o lote L2603 (da compra 5110) fica registrado só em outra empresa
+            Executa("UPDATE produtos_lote SET empresa_id = 2 WHERE empresa_id = 1 AND lote = 'L2603'");
             Et_05_00 tela = AbrePeloMenu();
             try
             {
@@ -142,6 +144,7 @@ namespace Estoque.Tests
                 Filtra(tela, Setembro, Dezembro);
 
                 Assert.Equal(new object[] { 5106, 5107, 5108, 100, 7003, 5109, 5110, 5002 }, Coluna(tela, "pedido"));
+                Assert.Equal("", Grade(tela).Rows[6].Cells["colLote"].Value);
                 Assert.Equal(new object[] { 200.0, 140.0, 110.0, 115.0, 105.0, 115.0, 215.0, 175.0 }, Coluna(tela, "qtde_atual"));
                 DataGridViewRow compra = Grade(tela).Rows[0];
                 Assert.Equal(7701, compra.Cells["nota"].Value);
@@ -181,6 +184,7 @@ namespace Estoque.Tests
             {
                 tela.Close();
                 Executa("UPDATE estoque SET quantidade = 180 WHERE empresa_id = 1 AND codigo = '1002'");
+                Executa("UPDATE produtos_lote SET empresa_id = 1 WHERE empresa_id = 2 AND lote = 'L2603'");
             }
         }
 
@@ -471,12 +475,19 @@ namespace Estoque.Tests
             if (Directory.Exists(pasta))
                 Directory.Delete(pasta, true);
             Directory.CreateDirectory(pasta);
+            // 7025 entra na compra 7301 com DI (uso 15); 7026 só tem um pedido no último dia, à tarde; 7027 só tem
+            // um pedido de 2025, de mesmo número que um pedido da empresa 1 no período.
             Executa("INSERT INTO estoque (record_id, empresa_id, codigo, codigo1, nome, situacao, tipo, abc, unidade, quantidade, custo_medio, controla_lote) " +
-                "VALUES (7024, 24, '7024', '6', 'ARRUELA LISA 1/4', true, 0, 1, 1, 60, 1, false)");
+                "VALUES (7024, 24, '7024', '6', 'ARRUELA LISA 1/4', true, 0, 1, 1, 60, 1, false), (7025, 24, '7025', '6', 'PORCA 1/4', true, 0, 1, 1, 10, 2, false), " +
+                "(7026, 24, '7026', '6', 'PREGO 18X27', true, 0, 1, 1, 10, 1, false), (7027, 24, '7027', '6', 'REBITE 4MM', true, 0, 1, 1, 10, 1, false)");
             Executa("INSERT INTO pedido (empresa_id, uso, pedido, cliente_id, emissao, hora, situacao, caixa, atualizou_estoque) VALUES " +
-                "(24, 1, 7301, 5, '2026-10-01 09:00', '09:00:00', true, true, true), (24, 1, 7302, 2, '2026-11-05 10:00', '10:00:00', true, true, true)");
-            Executa("INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, codigo1, produto, quantidade, unitario, operacao, atualizou_estoque, cfo, tabela) VALUES " +
-                "(24, 1, 7301, 1, '7024', '6', 'ARRUELA LISA 1/4', 100, 1.00, true, true, '1102', 1), (24, 1, 7302, 1, '7024', '6', 'ARRUELA LISA 1/4', 40, 1.50, false, true, '5102', 1)");
+                "(24, 1, 7301, 5, '2026-10-01 09:00', '09:00:00', true, true, true), (24, 1, 7302, 2, '2026-11-05 10:00', '10:00:00', true, true, true), " +
+                "(24, 1, 7303, 5, '2026-12-31 15:00', '15:00:00', true, true, true), (24, 1, 5106, 5, '2025-06-01 09:00', '09:00:00', true, true, true)");
+            Executa("INSERT INTO pedido_item (empresa_id, uso, pedido, item, codigo, codigo1, produto, quantidade, unitario, operacao, atualizou_estoque, cfo, tabela, observacao) VALUES " +
+                "(24, 1, 7301, 1, '7024', '6', 'ARRUELA LISA 1/4', 100, 1.00, true, true, '1102', 1, ''), (24, 1, 7302, 1, '7024', '6', 'ARRUELA LISA 1/4', 40, 1.50, false, true, '5102', 1, ''), " +
+                "(24, 1, 7301, 2, '7025', '6', 'PORCA 1/4', 10, 2.00, true, true, '1102', 1, ''), (24, 15, 7390, 1, '7025', '6', 'PORCA 1/4', 10, 2.50, true, false, '', 1, '7311, DI 26/1234'), " +
+                "(24, 15, 7391, 1, '7025', '6', 'PORCA 1/4', 0, 0, true, false, '', 1, ''), " +
+                "(24, 1, 7303, 1, '7026', '6', 'PREGO 18X27', 10, 1.00, true, true, '1102', 1, ''), (24, 1, 5106, 1, '7027', '6', 'REBITE 4MM', 10, 1.00, true, true, '1102', 1, '')");
             Executa("INSERT INTO caixa_movimento (empresa_id, uso, pedido, nota) VALUES (24, 1, 7301, 7311)");
             Executa("INSERT INTO nota_item (empresa_id, nota, item, codigo, cfo) VALUES (24, 7311, 1, '7024', '1102')");
             Mestre.Properties.Settings.Default.SettingEmpresa = 24;
@@ -487,16 +498,19 @@ namespace Estoque.Tests
                 Assert.Equal(Campo<BotaoGrad2>(tela, "btn_exporta_excel").Top, Campo<BotaoGrad2>(tela, "btn_txt").Top);   // na fila de botões, não atrás da grade
                 Campo<DateTimePicker>(tela, "data_inicial").Value = Setembro;
                 Campo<DateTimePicker>(tela, "data_final").Value = Dezembro;
+                // a DI da 7025, carregada na tela, dá o valor só das entradas da 7025
+                Carrega(tela, "7025");
                 // a pasta vem escolhida no diálogo, que se fecha com OK
                 Campo<FolderBrowserDialog>(tela, "folderBrowserDialog1").SelectedPath = pasta;
                 QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
                 Chama(tela, "btn_txt_Click_1", null, EventArgs.Empty);
 
-                string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, "importacao_mov_produtos(*).txt").Single());
-                Assert.Equal(2, linhas.Length);
+                string[][] linhas = File.ReadAllLines(Directory.GetFiles(pasta, "importacao_mov_produtos(*).txt").Single()).Select(l => l.Split('|')).ToArray();
+                Assert.Equal(new[] { "7024", "7024", "7025", "7026" }, linhas.Select(l => l[11]).OrderBy(c => c));
                 Assert.Equal(new[] { "ARRUELA LISA 1/4", "01/10/2026 09:00:00", "09:00:00", "7301", "7311", "DISTRIBUIDORA DE PARAFUSOS SUL LTDA", "100", "100", "1,00", "COMPRA PARA COMERCIALIZAÇÃO", "1,00", "7024", "1679" },
-                    linhas[0].Split('|'));
-                Assert.Equal(new[] { "7302", "MERCADO BOA VISTA LTDA", "-40", "60", "1,50" }, linhas[1].Split('|').Skip(3).Take(6).Where((c, i) => i != 1));
+                    linhas.Single(l => l[11] == "7024" && l[3] == "7301"));
+                Assert.Equal(new[] { "7302", "MERCADO BOA VISTA LTDA", "-40", "60", "1,50" }, linhas.Single(l => l[3] == "7302").Skip(3).Take(6).Where((c, i) => i != 1));
+                Assert.Equal("2,50", linhas.Single(l => l[11] == "7025")[8]);
             }
             finally
             {

@@ -119,10 +119,11 @@ namespace Estoque.Tests
                 DataTable clientes = Campo<DataTable>(tela, "dtClientes");
                 Assert.Equal(new[] { "67.812.345/0001-10", "45.678.123/0001-14" }, clientes.Rows.Cast<DataRow>().Select(r => (string)r["cnpj"]));
 
-                // Só a coluna de remover tira o fornecedor (o 5, linha 1).
+                // Só uma célula da coluna de remover tira o fornecedor (o 5, linha 1); o cabeçalho (linha -1), não.
                 Campo<BindingSource>(tela, "bsClientes").Position = 1;
                 int remover = Campo<DataGridViewColumn>(tela, "colRemCliente").Index;
                 Chama(tela, "grid32_CellClick", null, new DataGridViewCellEventArgs(remover + 1, 1));
+                Chama(tela, "grid32_CellClick", null, new DataGridViewCellEventArgs(remover, -1));
                 Assert.Equal(2, Campo<Meus_Controles.Grid3>(tela, "grid32").Rows.Count);
                 Chama(tela, "grid32_CellClick", null, new DataGridViewCellEventArgs(remover, 1));
                 Assert.Equal(1, Campo<Meus_Controles.Grid3>(tela, "grid32").Rows.Count);

@@ -141,6 +141,13 @@ namespace Estoque.Tests
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = "3";
             grid.EndEdit();
+            // Um preço negativo digitado volta ao original.
+            grid.CurrentCell = grid.Rows[1].Cells["valor_venda"];
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = "-2";
+            grid.EndEdit();
+            Assert.Equal(grade.Rows[1]["valor_original"], grade.Rows[1]["valor"]);
+            Assert.Equal("0", Texto(tela, "lbl_venda"));
             grade.Rows[1]["valor"] = 0.2;
             grade.Rows[1]["custo_mercadoria"] = 0.09;
             grade.Rows[1]["custo_medio"] = 0.06;
@@ -182,6 +189,17 @@ namespace Estoque.Tests
             Chama(tela, "pinta_grid");
             Assert.Equal("2", Texto(tela, "lbl_qtde"));
             Assert.All(grade.Rows.Cast<DataRow>(), l => Assert.True((bool)l["atualizou_quantidade"]));
+
+            // De volta a "nada a fazer": a nova quantidade igual ao estoque volta a 0; com outra, a linha
+            // continua marcada, mas o acerto não grava quantidade nenhuma.
+            grade.Rows[0]["nova_qtde"] = grade.Rows[0]["quantidade"];
+            grade.Rows[0]["operacao"] = 0;
+            grade.Rows[1]["operacao"] = 0;
+            Chama(tela, "pinta_grid");
+            Assert.Equal(0.0, grade.Rows[0]["nova_qtde"]);
+            Chama(tela, "Pedido_", 6998);
+            Chama(tela, "Item");
+            Assert.DoesNotContain(Campo<List<string>>(tela, "strConsultas"), c => c.StartsWith("UPDATE estoque"));
             tela.Close();
         }
 
