@@ -1,4 +1,4 @@
--- estoque: PostgreSQL schema (tables and columns used by the SQL in src/, gaps.md §5) and reference rows
+-- estoque: PostgreSQL schema (tables and columns used by the SQL in src/) and reference rows
 SET client_encoding = 'UTF8';
 
 -- company: parameters, users, messages, product groups
