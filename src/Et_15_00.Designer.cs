@@ -201,7 +201,7 @@ namespace estoque
             this.rbOrdHora.TabIndex = 524;
             this.rbOrdHora.Text = "Hora";
             this.rbOrdHora.UseVisualStyleBackColor = true;
-            this.rbOrdHora.CheckedChanged += new System.EventHandler(this.rbOrdEmissao_CheckedChanged);
+            this.rbOrdHora.CheckedChanged += new System.EventHandler(this.rbOrdenacao_CheckedChanged);
             // 
             // label11
             // 
@@ -228,7 +228,7 @@ namespace estoque
             this.rbOrdEmissao.TabStop = true;
             this.rbOrdEmissao.Text = "Emissão";
             this.rbOrdEmissao.UseVisualStyleBackColor = true;
-            this.rbOrdEmissao.CheckedChanged += new System.EventHandler(this.rbOrdEmissao_CheckedChanged);
+            this.rbOrdEmissao.CheckedChanged += new System.EventHandler(this.rbOrdenacao_CheckedChanged);
             // 
             // rbOrdPedido
             // 
@@ -240,7 +240,7 @@ namespace estoque
             this.rbOrdPedido.TabIndex = 521;
             this.rbOrdPedido.Text = "Pedido";
             this.rbOrdPedido.UseVisualStyleBackColor = true;
-            this.rbOrdPedido.CheckedChanged += new System.EventHandler(this.rbOrdEmissao_CheckedChanged);
+            this.rbOrdPedido.CheckedChanged += new System.EventHandler(this.rbOrdenacao_CheckedChanged);
             // 
             // pnInicio
             // 
@@ -314,7 +314,7 @@ namespace estoque
             this.rbEmissao.TabIndex = 520;
             this.rbEmissao.Text = "Emissão";
             this.rbEmissao.UseVisualStyleBackColor = true;
-            this.rbEmissao.CheckedChanged += new System.EventHandler(this.rbOrdem_CheckedChanged);
+            this.rbEmissao.CheckedChanged += new System.EventHandler(this.rbFiltro_CheckedChanged);
             this.rbEmissao.ChangeUICues += new System.Windows.Forms.UICuesEventHandler(this.rbEmissao_ChangeUICues);
             // 
             // btnAddPedido
@@ -353,7 +353,7 @@ namespace estoque
             this.rbPedOriginal.TabIndex = 502;
             this.rbPedOriginal.Text = "Pedido Original";
             this.rbPedOriginal.UseVisualStyleBackColor = true;
-            this.rbPedOriginal.CheckedChanged += new System.EventHandler(this.rbOrdem_CheckedChanged);
+            this.rbPedOriginal.CheckedChanged += new System.EventHandler(this.rbFiltro_CheckedChanged);
             // 
             // btnFiltrar
             // 
@@ -416,7 +416,7 @@ namespace estoque
             this.rbOrdem.TabStop = true;
             this.rbOrdem.Text = "Ordem de Produção";
             this.rbOrdem.UseVisualStyleBackColor = true;
-            this.rbOrdem.CheckedChanged += new System.EventHandler(this.rbOrdem_CheckedChanged);
+            this.rbOrdem.CheckedChanged += new System.EventHandler(this.rbFiltro_CheckedChanged);
             // 
             // rbPedido
             // 
@@ -428,7 +428,7 @@ namespace estoque
             this.rbPedido.TabIndex = 0;
             this.rbPedido.Text = "Pedido";
             this.rbPedido.UseVisualStyleBackColor = true;
-            this.rbPedido.CheckedChanged += new System.EventHandler(this.rbOrdem_CheckedChanged);
+            this.rbPedido.CheckedChanged += new System.EventHandler(this.rbFiltro_CheckedChanged);
             // 
             // toolStrip1
             // 
@@ -473,7 +473,7 @@ namespace estoque
             this.tbrResumoCarga.Name = "tbrResumoCarga";
             this.tbrResumoCarga.Size = new System.Drawing.Size(120, 22);
             this.tbrResumoCarga.Text = "Resumo de Carga";
-            this.tbrResumoCarga.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.tbrResumoCarga.Click += new System.EventHandler(this.tbrResumoCarga_Click);
             // 
             // panel2
             // 

@@ -497,7 +497,7 @@ namespace estoque
         /// One handler serves all four search-type buttons. It runs for both the button being
         /// checked and the one being unchecked, so it reads the current state instead of sender.
         /// </summary>
-        private void rbOrdem_CheckedChanged(object sender, EventArgs e)
+        private void rbFiltro_CheckedChanged(object sender, EventArgs e)
         {
             ((RadioButton)sender).ForeColor = ((RadioButton)sender).Checked ? Color.Maroon : Color.RoyalBlue;
 
@@ -864,7 +864,7 @@ namespace estoque
             catch { }
         }
 
-        private void rbOrdEmissao_CheckedChanged(object sender, EventArgs e)
+        private void rbOrdenacao_CheckedChanged(object sender, EventArgs e)
         {
             ((RadioButton)sender).ForeColor = ((RadioButton)sender).Checked ? System.Drawing.Color.Maroon : System.Drawing.Color.RoyalBlue;
         }
@@ -961,7 +961,7 @@ namespace estoque
         /// Load summary: total quantity per product across all listed orders that have not been
         /// removed.
         /// </summary>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void tbrResumoCarga_Click(object sender, EventArgs e)
         {
             if (bsPedido.Count == 0)
             {

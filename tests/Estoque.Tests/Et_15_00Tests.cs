@@ -170,7 +170,7 @@ namespace Estoque.Tests
             Remove(tela, 0);
             Assert.Equal("", Grade(tela));
             Assert.False(Imprime(tela));
-            Chama(tela, "toolStripButton1_Click", null, EventArgs.Empty);
+            Chama(tela, "tbrResumoCarga_Click", null, EventArgs.Empty);
             Assert.Contains("Por favor, adicione pedidos antes de gerar um resumo de carga!", Mensagens.Single());
         }
 
@@ -217,7 +217,7 @@ namespace Estoque.Tests
             Assert.Equal(6, linhas.Skip(itens + 2).Count(l => l.Length > 0));
             Assert.Contains("1002 | CIMENTO CP II-F 32 50KG | 40 | 5002 | 2000", linhas);
 
-            Chama(tela, "toolStripButton1_Click", null, EventArgs.Empty);
+            Chama(tela, "tbrResumoCarga_Click", null, EventArgs.Empty);
             string resumo = Relatorio("Et_15_30");
             Assert.Contains("300 | 1001 | PARAFUSO SEXTAVADO 1/4 X 1 ZINCADO (7318.15.00)", resumo);
             Assert.Contains("40 | 1002 | CIMENTO CP II-F 32 50KG (2523.29.10)", resumo);
