@@ -404,7 +404,7 @@ namespace estoque
                 }
 
                     //preenche da lista original dos itens da ordem
-                    DataTable dttt = Consulta.RetornaDataSet("SELECT codigo, produto, quantidade, pedido, peso " +
+                    DataTable dtItens = Consulta.RetornaDataSet("SELECT codigo, produto, quantidade, pedido, peso " +
                                                              " FROM pedido_item " +
                                                              " WHERE uso = 1 AND empresa_id = " + Empresa.ToString() +
                                                              " and pedido in (" +
@@ -416,7 +416,7 @@ namespace estoque
                     {
                         Et_15_20 rt1 = new Et_15_20();
                         rt1.Database.Tables["pedido"].SetDataSource(dv.ToTable());
-                        rt1.Database.Tables["pedido_item"].SetDataSource(dttt);
+                        rt1.Database.Tables["pedido_item"].SetDataSource(dtItens);
                         rt1.DataDefinition.ParameterFields["mostrar_itens"].ApplyCurrentValues(Mestre.classes.CrystalFuncoes.DefinirParametros(ckMostrarItens.Checked));
 
                         Mestre.classes.relatorios_crystal.AbreTela(rt1);
@@ -425,7 +425,7 @@ namespace estoque
                     {
                         Et_15_10 rt = new Et_15_10();
                         rt.Database.Tables["pedido"].SetDataSource(dv.ToTable());
-                        rt.Database.Tables["pedido_item"].SetDataSource(dttt);
+                        rt.Database.Tables["pedido_item"].SetDataSource(dtItens);
                         rt.DataDefinition.ParameterFields["texto_pedido"].ApplyCurrentValues(Mestre.classes.CrystalFuncoes.DefinirParametros(txtRodapePedido.Text));
                         rt.DataDefinition.ParameterFields["usuario"].ApplyCurrentValues(Mestre.classes.CrystalFuncoes.DefinirParametros(Mestre.Properties.Settings.Default.SettingUsuario));
                         rt.DataDefinition.ParameterFields["mostrar_itens"].ApplyCurrentValues(Mestre.classes.CrystalFuncoes.DefinirParametros(ckMostrarItens.Checked));
