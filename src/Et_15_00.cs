@@ -327,7 +327,7 @@ namespace estoque
                                     // production order (op), so two sales orders sharing one order
                                     // show the same figures.
                                     DataRow[] drOrdemItem = dtOrdemItem.Select("pedido = " + Convert.ToInt32(dtPedido.Rows[i]["op"]).ToString()
-                                                                + " AND nominal = '" + listaCores[j].ToString() + "'");
+                                                                + " AND nominal = '" + listaCores[j] + "'");
                                     if (drOrdemItem.Length > 0)
                                     {
                                         dtPedido.Rows[i][listaCores[j].ToLower()] = Convert.ToDouble(drOrdemItem[0]["quantidade"]);
@@ -712,7 +712,7 @@ namespace estoque
                                         // from the colours. The weight stays the one from the add
                                         // query.
                                         DataRow[] drOrdemItem = dtOrdemItem.Select("pedido = " + Convert.ToInt32(dtPedido.Rows[i]["op"]).ToString()
-                                                                    + " AND nominal = '" + listaCores[j].ToString() + "'");
+                                                                    + " AND nominal = '" + listaCores[j] + "'");
                                         if (drOrdemItem.Length > 0)
                                         {
                                             dtPedido.Rows[i][listaCores[j].ToLower()] = Convert.ToDouble(drOrdemItem[0]["quantidade"]);
