@@ -20,9 +20,6 @@ namespace estoque
         DataTable dtEnderecoEntega = new DataTable();
         DataTable dtOrdem = new DataTable();
         DataTable dtOrdemItem = new DataTable();
-        DataTable dtProdOrdem = new DataTable();
-        DataTable dtAtribOrdem = new DataTable();
-        DataTable dtSomaPesoPedido = new DataTable();
         List<int> listaPedidos = new List<int>();
         List<int> listaOrdens = new List<int>();
         List<string> StrlistaPedidos = new List<string>();
