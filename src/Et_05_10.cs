@@ -38,7 +38,7 @@ namespace estoque
             panel_form.Visible = false;
         }
 
-        private void radioPaisagem_Click(object sender, EventArgs e)
+        private void radioOrientacao_Click(object sender, EventArgs e)
         {
             // The label of the checked orientation turns maroon and the other one turns royal
             // blue. If neither option is checked, the colours are left as they were.
@@ -60,13 +60,13 @@ namespace estoque
             // Setting Checked in code does not raise Click, so the colour update is called
             // directly. The same handler serves both pictures because it reads the radio state
             // rather than the sender.
-            radioPaisagem_Click(sender, e);
+            radioOrientacao_Click(sender, e);
         }
 
         private void pic_paisagem_Click(object sender, EventArgs e)
         {
             radioPaisagem.Checked = true;
-            radioPaisagem_Click(sender, e);
+            radioOrientacao_Click(sender, e);
         }
 
         private void btnSelCli_Click(object sender, EventArgs e)
@@ -278,7 +278,7 @@ namespace estoque
         {
         }
 
-        private void rb_movimentacao_Click(object sender, EventArgs e)
+        private void rb_opcao_movimentacao_Click(object sender, EventArgs e)
         {
             // All three are reset first, so exactly the checked option is highlighted, whichever
             // button raised the event.

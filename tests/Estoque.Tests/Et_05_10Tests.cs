@@ -61,7 +61,7 @@ namespace Estoque.Tests
 
                 // A opção clicada (não a figura) passa pelo mesmo manipulador.
                 Campo<RadioButton>(tela, "radioPaisagem").Checked = true;
-                Chama(tela, "radioPaisagem_Click", Campo<RadioButton>(tela, "radioPaisagem"), EventArgs.Empty);
+                Chama(tela, "radioOrientacao_Click", Campo<RadioButton>(tela, "radioPaisagem"), EventArgs.Empty);
                 Assert.Equal(new[] { Color.Maroon, Color.RoyalBlue }, new[] { paisagem.ForeColor, retrato.ForeColor });
             }
         }
@@ -92,7 +92,7 @@ namespace Estoque.Tests
                 foreach (RadioButton escolhida in Enumerable.Reverse(opcoes))
                 {
                     escolhida.Checked = true;
-                    Chama(tela, "rb_movimentacao_Click", escolhida, EventArgs.Empty);
+                    Chama(tela, "rb_opcao_movimentacao_Click", escolhida, EventArgs.Empty);
                     Assert.All(opcoes, o => Assert.Equal(o == escolhida ? Color.Maroon : Color.RoyalBlue, o.ForeColor));
                 }
             }
