@@ -147,7 +147,7 @@ namespace estoque
 
                 comandos_sql executar = new comandos_sql();
 
-                DataTable dt = new DataTable();
+                DataTable dt;
 
                 // DISTINCT returns each product code once even when several orders or suppliers
                 // contain it. Product codes appearing in orders but not in stock find no row below
