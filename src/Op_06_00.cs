@@ -199,7 +199,7 @@ namespace estoque
             // added.
             if (dtTempParametros.Rows.Count < 13)
             {
-                int QtdRowsFaltantes = 13 - (13 - Convert.ToInt32(dtTempParametros.Rows.Count));
+                int QtdRowsFaltantes = 13 - (13 - dtTempParametros.Rows.Count);
                 for (var i = QtdRowsFaltantes; i < 13; i++)
                 {
                     DataRow dr1 = dtTempParametros.NewRow();
@@ -376,12 +376,12 @@ namespace estoque
                     catch (System.IO.IOException ioexception)
                     {
                         MessageBox.Show(ioexception.Message, "Erro de entrada e saída!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        sql_padrao_.relata_erros(this.Name, ioexception.Message, padrao.utilitarios.GetCurrentMethod(), ioexception.StackTrace.ToString());
+                        sql_padrao_.relata_erros(this.Name, ioexception.Message, padrao.utilitarios.GetCurrentMethod(), ioexception.StackTrace);
                     }
                     catch (Exception exp)
                     {
                         MessageBox.Show(exp.Message, "Erro!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        sql_padrao_.relata_erros(this.Name, exp.Message, padrao.utilitarios.GetCurrentMethod(), exp.StackTrace.ToString());
+                        sql_padrao_.relata_erros(this.Name, exp.Message, padrao.utilitarios.GetCurrentMethod(), exp.StackTrace);
                     }
                 }
                 // Off the screen path the report is done with, whether it was exported, failed or
