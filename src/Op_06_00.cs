@@ -182,8 +182,6 @@ namespace estoque
         public void CriaRelatorio(int tipo, string caminho)
         {
             estoque.Op_06_10 rpt6100 = new estoque.Op_06_10();
-            DataTable dtTemp = new DataTable();
-            List<string> listaClientes = new List<string>();
 
             DataTable dtTempRetrab = new DataTable();
             // Copies are merged so the padding rows below never touch the tables bound to the
