@@ -411,7 +411,7 @@ namespace estoque
             rb_mov_correta_Click(sender, e);
         }
 
-        private void btn_txt_Click_1(object sender, EventArgs e)
+        private void btn_txt_Click(object sender, EventArgs e)
         {
             DialogResult pasta = folderBrowserDialog1.ShowDialog();
             if (pasta == DialogResult.OK)

@@ -111,7 +111,7 @@ namespace estoque {
         private RadioButton rb_mov_correta;
         private RadioButton rb_sem_movimentacao;
         /// <summary>
-        /// rb_movimentacao starts checked, and all three view options share radioButton2_Click.
+        /// rb_movimentacao starts checked, and all three view options share rb_filtro_movimentacao_Click.
         /// </summary>
         private RadioButton rb_movimentacao;
         private RadioButton rb_tudo;
@@ -582,7 +582,7 @@ namespace estoque {
             this.panel_saida.Name = "panel_saida";
             this.panel_saida.Size = new System.Drawing.Size(76, 21);
             this.panel_saida.TabIndex = 31;
-            this.panel_saida.Click += new System.EventHandler(this.panel3_Click);
+            this.panel_saida.Click += new System.EventHandler(this.panel_saida_Click);
             // 
             // lbl_saidas
             // 
@@ -595,7 +595,7 @@ namespace estoque {
             this.lbl_saidas.TabIndex = 34;
             this.lbl_saidas.Text = "0";
             this.lbl_saidas.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_saidas.Click += new System.EventHandler(this.panel3_Click);
+            this.lbl_saidas.Click += new System.EventHandler(this.panel_saida_Click);
             // 
             // panel_entrada
             // 
@@ -996,7 +996,7 @@ namespace estoque {
             this.btn_txt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btn_txt.UseVisualStyleBackColor = false;
             this.btn_txt.Visible = false;
-            this.btn_txt.Click += new System.EventHandler(this.btn_txt_Click_1);
+            this.btn_txt.Click += new System.EventHandler(this.btn_txt_Click);
             // 
             // btn_exporta_excel
             // 
@@ -1277,7 +1277,7 @@ namespace estoque {
             this.rb_sem_movimentacao.TabIndex = 216;
             this.rb_sem_movimentacao.Text = "Visualizar apenas sem movimentação no Estoque";
             this.rb_sem_movimentacao.UseVisualStyleBackColor = true;
-            this.rb_sem_movimentacao.Click += new System.EventHandler(this.radioButton2_Click);
+            this.rb_sem_movimentacao.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // rb_movimentacao
             // 
@@ -1293,7 +1293,7 @@ namespace estoque {
             this.rb_movimentacao.TabStop = true;
             this.rb_movimentacao.Text = "Visualizar apenas movimentação no Estoque";
             this.rb_movimentacao.UseVisualStyleBackColor = true;
-            this.rb_movimentacao.Click += new System.EventHandler(this.radioButton2_Click);
+            this.rb_movimentacao.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // rb_tudo
             // 
@@ -1307,7 +1307,7 @@ namespace estoque {
             this.rb_tudo.TabIndex = 214;
             this.rb_tudo.Text = "Visualizar tudo";
             this.rb_tudo.UseVisualStyleBackColor = true;
-            this.rb_tudo.Click += new System.EventHandler(this.radioButton2_Click);
+            this.rb_tudo.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // pic_info
             // 

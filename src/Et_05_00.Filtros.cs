@@ -13,7 +13,7 @@ namespace estoque
         /// <summary>
         /// Altera o filtro de movimentação (com, sem ou todas)
         /// </summary>
-        private void radioButton2_Click(object sender, EventArgs e)
+        private void rb_filtro_movimentacao_Click(object sender, EventArgs e)
         {
             rb_movimentacao.ForeColor = Color.RoyalBlue;
             rb_sem_movimentacao.ForeColor = Color.RoyalBlue;

@@ -376,7 +376,7 @@ namespace Estoque.Tests
                 Panel saida = Campo<Panel>(tela, "panel_saida");
                 Campo<ColorDialog>(tela, "colorDialog").Color = Color.Gold;
                 QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
-                Chama(tela, "panel3_Click", saida, EventArgs.Empty);
+                Chama(tela, "panel_saida_Click", saida, EventArgs.Empty);
                 Assert.Equal(Color.Gold.ToArgb(), saida.BackColor.ToArgb());
                 Assert.Equal(Color.Gold.ToArgb(), Grade(tela).Rows[1].DefaultCellStyle.BackColor.ToArgb());
 
@@ -503,7 +503,7 @@ namespace Estoque.Tests
                 // a pasta vem escolhida no diálogo, que se fecha com OK
                 Campo<FolderBrowserDialog>(tela, "folderBrowserDialog1").SelectedPath = pasta;
                 QuandoAbrir(Dialogo, f => { f.DialogResult = DialogResult.OK; f.Close(); });
-                Chama(tela, "btn_txt_Click_1", null, EventArgs.Empty);
+                Chama(tela, "btn_txt_Click", null, EventArgs.Empty);
 
                 string[][] linhas = File.ReadAllLines(Directory.GetFiles(pasta, "importacao_mov_produtos(*).txt").Single()).Select(l => l.Split('|')).ToArray();
                 Assert.Equal(new[] { "7024", "7024", "7025", "7026" }, linhas.Select(l => l[11]).OrderBy(c => c));
