@@ -458,16 +458,16 @@ namespace estoque
                             // The running quantity on the last visible row is compared with the
                             // stored stock after rounding to the quantity decimals.
                             double mov = Convert.ToDouble(grid31.Rows[grid31.Rows.Count - 1].Cells["qtde_atual"].Value);
-                            double myest = Convert.ToDouble(lblEstoque.Text);
-                            if (Math.Round(mov, decimais_qtde) != myest)
+                            double qtde_estoque = Convert.ToDouble(lblEstoque.Text);
+                            if (Math.Round(mov, decimais_qtde) != qtde_estoque)
                             {
                                 // The correction uses the last row of the unfiltered table, not
                                 // the last grid row.
-                                decimal xx = Math.Round(Convert.ToDecimal(dt_produto_movimentacao.Rows[dt_produto_movimentacao.Rows.Count - 1]["qtde_atual"]), decimais_qtde);
-                                lblEstoque.Text = xx.ToString();
+                                decimal saldo_movimentacao = Math.Round(Convert.ToDecimal(dt_produto_movimentacao.Rows[dt_produto_movimentacao.Rows.Count - 1]["qtde_atual"]), decimais_qtde);
+                                lblEstoque.Text = saldo_movimentacao.ToString();
                                 // The decimal goes into the SQL in invariant form, with a dot as
                                 // the decimal separator, whatever the culture.
-                                cs.RetornaUpdate("UPDATE estoque SET quantidade =" + xx.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE empresa_id =" + Empresa_id + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
+                                cs.RetornaUpdate("UPDATE estoque SET quantidade =" + saldo_movimentacao.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE empresa_id =" + Empresa_id + " AND codigo='" + dt_produto_estoque.Rows[0]["codigo"].ToString().Replace("'", "''") + "'");
                             }
 
                         }
