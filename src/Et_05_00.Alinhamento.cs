@@ -52,17 +52,17 @@ namespace estoque
                     // lookup throws, the value already stored in item 43 becomes the base instead.
                     nro = sql_.RetornaScalar("SELECT pedido FROM pedido WHERE uso = 5 AND pedido=(SELECT max(pedido) FROM pedido WHERE uso = 5 AND empresa_id = " + Empresa_id.ToString() + ") ");
 
-                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString().ToString() + "  AND  item=43").Tables[0];
+                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString() + "  AND  item=43").Tables[0];
                     dadosPedido.Rows[0]["campo_valor"] = nro + 1;
-                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString().ToString() + " AND item = 43");
+                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString() + " AND item = 43");
                     nroPedido = (int)dadosPedido.Rows[0]["campo_valor"];
                 }
                 catch
                 {
-                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString().ToString() + "  AND  item=43").Tables[0];
+                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString() + "  AND  item=43").Tables[0];
                     nro = (int)dadosPedido.Rows[0]["campo_valor"];
                     dadosPedido.Rows[0]["campo_valor"] = nro + 1;
-                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString().ToString() + " AND item = 43");
+                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString() + " AND item = 43");
                     nroPedido = (int)dadosPedido.Rows[0]["campo_valor"];
                 }
             
@@ -155,17 +155,17 @@ namespace estoque
                 {
                     nro = sql_.RetornaScalar("SELECT pedido FROM pedido WHERE uso = 5 AND pedido=(SELECT max(pedido) FROM pedido WHERE uso = 5 AND empresa_id = " + Empresa_id.ToString() + ") ");
 
-                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString().ToString() + "  AND  item=43").Tables[0];
+                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString() + "  AND  item=43").Tables[0];
                     dadosPedido.Rows[0]["campo_valor"] = nro + 1;
-                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString().ToString() + " AND item = 43");
+                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString() + " AND item = 43");
                     nroPedido = (int)dadosPedido.Rows[0]["campo_valor"];
                 }
                 catch
                 {
-                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString().ToString() + "  AND  item=43").Tables[0];
+                    dadosPedido = sql_.RetornaDataSet("SELECT *  FROM  empresa_parametro WHERE empresa_id=" + Empresa_id.ToString() + "  AND  item=43").Tables[0];
                     nro = (int)dadosPedido.Rows[0]["campo_valor"];
                     dadosPedido.Rows[0]["campo_valor"] = nro + 1;
-                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString().ToString() + " AND item = 43");
+                    sql_.RetornaUpdate("UPDATE empresa_parametro SET campo_valor = " + dadosPedido.Rows[0]["campo_valor"].ToString() + " WHERE  empresa_id  =" + Empresa_id.ToString() + " AND item = 43");
                     nroPedido = (int)dadosPedido.Rows[0]["campo_valor"];
                 }
 

@@ -26,7 +26,7 @@ namespace estoque
                                 () => carrega_unidades(),
                                 () => carrega_parametros());
             unidadesBindingSource.DataSource = dt_unidades_medida;
-            string caminho = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            string caminho = AppDomain.CurrentDomain.BaseDirectory;
             // The colour file holds colours separated by '|' in the order exit, entry, stock
             // adjustment, average cost adjustment, movement. salvar_cores writes them in that same
             // order.
@@ -542,7 +542,7 @@ namespace estoque
         /// </summary>
         private void salvar_cores()
         {
-            string caminho = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            string caminho = AppDomain.CurrentDomain.BaseDirectory;
             StreamWriter sw = new StreamWriter(caminho + "\\cores_kardex.txt");
             sw.WriteLine(panel_saida.BackColor.ToArgb().ToString() + "|" + panel_entrada.BackColor.ToArgb().ToString() + "|" + panel_acerto_estoque.BackColor.ToArgb().ToString() + "|" + panel_acerto_custo_medio.BackColor.ToArgb().ToString() + "|" + panel_movimentacao.BackColor.ToArgb().ToString());
             sw.Close();

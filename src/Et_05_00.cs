@@ -41,17 +41,17 @@ namespace estoque
         public Et_05_00()
         {
             InitializeComponent();
-            config = new custom_settings(this.Name.ToString());
+            config = new custom_settings(this.Name);
             this.Size = new System.Drawing.Size(Mestre.Ge_00_00.mestre.Width - 55, Mestre.Ge_00_00.mestre.Height - 90);
             this.Location = new System.Drawing.Point(20, 0);
 
             // base.Width is read after Size is set, so the panels centre on the new width. With
             // integer division, a width of 1000 and a panel of 400 give x = 300.
             int largura = base.Width;
-            int x_group_produto = Convert.ToInt32(largura / 2 - group_produto.Width / 2);
-            int x_group_cores = Convert.ToInt32(largura / 2 - group_cores.Width / 2);
-            int x_group_alinhar = Convert.ToInt32(largura / 2 - group_alinhar.Width / 2);
-            int x_group_colunas = Convert.ToInt32(largura / 2 - panelColunas.Width / 2);
+            int x_group_produto = largura / 2 - group_produto.Width / 2;
+            int x_group_cores = largura / 2 - group_cores.Width / 2;
+            int x_group_alinhar = largura / 2 - group_alinhar.Width / 2;
+            int x_group_colunas = largura / 2 - panelColunas.Width / 2;
 
             group_produto.Location = new Point(x_group_produto, group_produto.Location.Y);
             group_cores.Location = new Point(x_group_cores, group_cores.Location.Y);
@@ -267,7 +267,7 @@ namespace estoque
                     // quantity is an entry, and zero or negative is an exit.
                     if (Convert.ToInt32(dt_produto_movimentacao.Rows[i]["uso"]) == 5 && dt_produto_movimentacao.Rows[i]["observacao"].ToString().Contains("ACERTO AUTOMATICO"))
                     {
-                        dt_produto_movimentacao.Rows[i]["operacao"] = (Convert.ToDouble(dt_produto_movimentacao.Rows[i]["quantidade_pedido"]) > 0) ? true : false;
+                        dt_produto_movimentacao.Rows[i]["operacao"] = Convert.ToDouble(dt_produto_movimentacao.Rows[i]["quantidade_pedido"]) > 0;
                     }
 
                     // Adjustment exits are stored negative so the column shows the direction. The
