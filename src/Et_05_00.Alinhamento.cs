@@ -36,7 +36,7 @@ namespace estoque
             {
                 Boolean finalizou = false;
 
-                DataTable dadosPedido = new DataTable();
+                DataTable dadosPedido;
                 // Both tables are cleared so the new order lands in row 0.
                 dts4.pedido.Clear();
                 dts4.pedido_item.Clear();
@@ -74,7 +74,6 @@ namespace estoque
                 Item(nroPedido, 5, 0);
             
                 sql_padrao1 db = new sql_padrao1();
-                comandos_sql comandos = new comandos_sql();
 
                 List<string> comando = new List<string>();
                 try
@@ -143,7 +142,7 @@ namespace estoque
                 else if (estoque == 0)
                     atualizar = -movimentacao;
 
-                DataTable dadosPedido = new DataTable();
+                DataTable dadosPedido;
                 dts4.pedido.Clear();
                 dts4.pedido_item.Clear();
 
@@ -174,7 +173,6 @@ namespace estoque
                 Item(nroPedido, 6, atualizar);
 
                 sql_padrao1 db = new sql_padrao1();
-                comandos_sql comandos = new comandos_sql();
 
                 try
                 {
@@ -565,7 +563,6 @@ namespace estoque
                     if (dt_produto_exportacao.Rows.Count > 0)
                     {
                         String codigo1 = "";
-                        String codigo2 = "";
 
                         // The file name uses day-month-year hour-minute without zero padding. Two
                         // exports to one folder in the same minute share a name, and this

@@ -20,8 +20,6 @@ namespace estoque
             et_05_00 = this;
             // Parallel.Invoke returns only after all three loads have finished, so
             // dt_unidades_medida and dt_parametros are filled before they are read below.
-            System.Threading.Tasks.ParallelOptions paralelo = new System.Threading.Tasks.ParallelOptions();
-            paralelo.TaskScheduler = System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext();
             System.Threading.Tasks.Parallel.Invoke(() => carrega_cfops(),
                                 () => carrega_unidades(),
                                 () => carrega_parametros());
@@ -593,7 +591,7 @@ namespace estoque
 
         private void gridbusca_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 gridbusca_DoubleClick(re_05_00.grid31, new EventArgs());
             if (e.KeyCode == Keys.Escape)
             {

@@ -115,7 +115,7 @@ namespace estoque
             dt_notas_com_di.Rows.Clear();
             if (lista.Count > 0)
             {
-                DataTable dt_caixa = new DataTable();
+                DataTable dt_caixa;
                 comandos_sql objcmd = new comandos_sql();
                 // The notas and the code of this product's DI rows go in as parameters.
                 dt_caixa = objcmd.RetornaDataSet(" SELECT DISTINCT pi.atualizou_estoque,c.pedido,c.nota FROM caixa_movimento c,pedido_item pi " +
