@@ -45,7 +45,6 @@ namespace estoque {
         private BotaoGrad2 botaoGrad24;
         private Label label9;
         private System.Windows.Forms.ColorDialog colorDialog;
-        BotaoGrad2 btnAcerto_Custo_Medio;
         BotaoGrad2 btnPesquisa;
         BotaoGrad2 btn_salvar_cores;
         BotaoGrad2 btn_cores_padrao;
@@ -115,7 +114,6 @@ namespace estoque {
         /// </summary>
         private RadioButton rb_movimentacao;
         private RadioButton rb_tudo;
-        Button button_teste;
         private System.Windows.Forms.PictureBox pic_info;
         private System.Windows.Forms.ToolTip toolTip2;
         private BotaoGrad2 btnAlinharCusto;
@@ -171,11 +169,6 @@ namespace estoque {
         private System.Windows.Forms.BindingSource pedidoBindingSource;
         private dts4 dts4;
         private System.Windows.Forms.BindingSource pedido_itemBindingSource;
-        private Meus_Controles.Radio_botao_personalizado rb_mov_item;
-        private Meus_Controles.Radio_botao_personalizado rb_mov_pedido;
-        private Meus_Controles.Radio_botao_personalizado rb_pesquisar_itens;
-        private Meus_Controles.Radio_botao_personalizado rb_pesquisar_pedido;
-        private Meus_Controles.Radio_botao_personalizado rb_convertido_geral;
         private System.Windows.Forms.CheckBox ckUn;
         private System.Windows.Forms.CheckBox ckRecebido;
         private System.Windows.Forms.CheckBox ckLote;
