@@ -337,7 +337,7 @@ namespace estoque
         /// Serves both radio buttons and both figure labels. Maroon marks the figure that will
         /// change: the stock when the movement is taken as correct, the movement otherwise.
         /// </summary>
-        private void rb_mov_correta_Click(object sender, EventArgs e)
+        private void rb_alinhamento_Click(object sender, EventArgs e)
         {
             if (rb_mov_correta.Checked == true)
             {
@@ -359,7 +359,7 @@ namespace estoque
             imprimir.ShowDialog();
         }
 
-        private void cklancamento_Click(object sender, EventArgs e)
+        private void ck_colunas_Click(object sender, EventArgs e)
         {
             // Every column is reset from its own checkbox, so the result is the same whichever
             // checkbox raised the event.
@@ -400,13 +400,13 @@ namespace estoque
         private void txt_atualiza_estoque_Click(object sender, EventArgs e)
         {
             rb_mov_correta.Checked = true;
-            rb_mov_correta_Click(sender, e);
+            rb_alinhamento_Click(sender, e);
         }
 
         private void txt_atualiza_mov_Click(object sender, EventArgs e)
         {
             rb_estoque_correto.Checked = true;
-            rb_mov_correta_Click(sender, e);
+            rb_alinhamento_Click(sender, e);
         }
 
         private void btn_txt_Click(object sender, EventArgs e)

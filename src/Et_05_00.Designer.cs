@@ -88,7 +88,7 @@ namespace estoque {
         private System.Windows.Forms.Label lbl_fechar_colunas;
         private System.Windows.Forms.Label label10;
         /// <summary>
-        /// Every column checkbox shares cklancamento_Click.
+        /// Every column checkbox shares ck_colunas_Click.
         /// </summary>
         private System.Windows.Forms.CheckBox ck_cfop;
         private System.Windows.Forms.CheckBox ck_nota;
@@ -103,7 +103,7 @@ namespace estoque {
         private System.Windows.Forms.CheckBox ckpedido;
         private System.Windows.Forms.CheckBox cklancamento;
         /// <summary>
-        /// Both reconciliation choices share rb_mov_correta_Click, so that handler has to tell them
+        /// Both reconciliation choices share rb_alinhamento_Click, so that handler has to tell them
         /// apart by sender or by Checked.
         /// </summary>
         private RadioButton rb_estoque_correto;
@@ -1165,7 +1165,7 @@ namespace estoque {
             this.rb_estoque_correto.TabIndex = 1;
             this.rb_estoque_correto.TabStop = true;
             this.rb_estoque_correto.UseVisualStyleBackColor = false;
-            this.rb_estoque_correto.Click += new System.EventHandler(this.rb_mov_correta_Click);
+            this.rb_estoque_correto.Click += new System.EventHandler(this.rb_alinhamento_Click);
             // 
             // rb_mov_correta
             // 
@@ -1179,7 +1179,7 @@ namespace estoque {
             this.rb_mov_correta.TabIndex = 0;
             this.rb_mov_correta.TabStop = true;
             this.rb_mov_correta.UseVisualStyleBackColor = false;
-            this.rb_mov_correta.Click += new System.EventHandler(this.rb_mov_correta_Click);
+            this.rb_mov_correta.Click += new System.EventHandler(this.rb_alinhamento_Click);
             // 
             // panel_form
             // 
@@ -1327,7 +1327,7 @@ namespace estoque {
             this.ck_cfop.TabIndex = 42;
             this.ck_cfop.Text = "CFOP";
             this.ck_cfop.UseVisualStyleBackColor = false;
-            this.ck_cfop.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ck_cfop.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ck_nota
             // 
@@ -1343,7 +1343,7 @@ namespace estoque {
             this.ck_nota.TabIndex = 41;
             this.ck_nota.Text = "Nota";
             this.ck_nota.UseVisualStyleBackColor = false;
-            this.ck_nota.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ck_nota.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckhora
             // 
@@ -1359,7 +1359,7 @@ namespace estoque {
             this.ckhora.TabIndex = 40;
             this.ckhora.Text = "Hora";
             this.ckhora.UseVisualStyleBackColor = false;
-            this.ckhora.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckhora.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // lbl_fechar_colunas
             // 
@@ -1403,7 +1403,7 @@ namespace estoque {
             this.ckobservacao.TabIndex = 8;
             this.ckobservacao.Text = "Observação";
             this.ckobservacao.UseVisualStyleBackColor = false;
-            this.ckobservacao.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckobservacao.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckcusto_medio
             // 
@@ -1419,7 +1419,7 @@ namespace estoque {
             this.ckcusto_medio.TabIndex = 7;
             this.ckcusto_medio.Text = "Custo Médio";
             this.ckcusto_medio.UseVisualStyleBackColor = false;
-            this.ckcusto_medio.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckcusto_medio.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // cktipo_movimentacao
             // 
@@ -1435,7 +1435,7 @@ namespace estoque {
             this.cktipo_movimentacao.TabIndex = 6;
             this.cktipo_movimentacao.Text = "Movimentação";
             this.cktipo_movimentacao.UseVisualStyleBackColor = false;
-            this.cktipo_movimentacao.Click += new System.EventHandler(this.cklancamento_Click);
+            this.cktipo_movimentacao.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckvalor
             // 
@@ -1451,7 +1451,7 @@ namespace estoque {
             this.ckvalor.TabIndex = 5;
             this.ckvalor.Text = "Valor C/V";
             this.ckvalor.UseVisualStyleBackColor = false;
-            this.ckvalor.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckvalor.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckqtde_atual
             // 
@@ -1468,7 +1468,7 @@ namespace estoque {
             this.ckqtde_atual.TabIndex = 4;
             this.ckqtde_atual.Text = "Qtde_Atual";
             this.ckqtde_atual.UseVisualStyleBackColor = false;
-            this.ckqtde_atual.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckqtde_atual.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckquantidade_pedido
             // 
@@ -1484,7 +1484,7 @@ namespace estoque {
             this.ckquantidade_pedido.TabIndex = 3;
             this.ckquantidade_pedido.Text = "Quantidade";
             this.ckquantidade_pedido.UseVisualStyleBackColor = false;
-            this.ckquantidade_pedido.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckquantidade_pedido.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckcliente_nome
             // 
@@ -1500,7 +1500,7 @@ namespace estoque {
             this.ckcliente_nome.TabIndex = 2;
             this.ckcliente_nome.Text = "Cliente/Forn";
             this.ckcliente_nome.UseVisualStyleBackColor = false;
-            this.ckcliente_nome.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckcliente_nome.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckpedido
             // 
@@ -1516,7 +1516,7 @@ namespace estoque {
             this.ckpedido.TabIndex = 1;
             this.ckpedido.Text = "Pedido";
             this.ckpedido.UseVisualStyleBackColor = false;
-            this.ckpedido.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckpedido.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // cklancamento
             // 
@@ -1532,7 +1532,7 @@ namespace estoque {
             this.cklancamento.TabIndex = 0;
             this.cklancamento.Text = "Lançamento";
             this.cklancamento.UseVisualStyleBackColor = false;
-            this.cklancamento.Click += new System.EventHandler(this.cklancamento_Click);
+            this.cklancamento.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // grid31
             // 
@@ -1918,7 +1918,7 @@ namespace estoque {
             this.ckLote.TabIndex = 1067;
             this.ckLote.Text = "Lote";
             this.ckLote.UseVisualStyleBackColor = false;
-            this.ckLote.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckLote.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckRecebido
             // 
@@ -1934,7 +1934,7 @@ namespace estoque {
             this.ckRecebido.TabIndex = 1066;
             this.ckRecebido.Text = "Recebido";
             this.ckRecebido.UseVisualStyleBackColor = false;
-            this.ckRecebido.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckRecebido.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // ckUn
             // 
@@ -1950,7 +1950,7 @@ namespace estoque {
             this.ckUn.TabIndex = 1065;
             this.ckUn.Text = "Un";
             this.ckUn.UseVisualStyleBackColor = false;
-            this.ckUn.Click += new System.EventHandler(this.cklancamento_Click);
+            this.ckUn.Click += new System.EventHandler(this.ck_colunas_Click);
             // 
             // pictureBox3
             // 

@@ -86,7 +86,7 @@ namespace estoque
             txtCodigo.Focus();
             txtCodigo.SelectAll();
             // All saved column choices share one try. The first missing or unconvertible setting
-            // skips the rest, including the cklancamento_Click call that applies them.
+            // skips the rest, including the ck_colunas_Click call that applies them.
             try
             {
                 cklancamento.Checked = Convert.ToBoolean(config.RetornaPropriedade("cklancamento"));
@@ -106,7 +106,7 @@ namespace estoque
                 ckLote.Checked = Convert.ToBoolean(config.RetornaPropriedade("ckLote"));
                 // This replays the checkbox handler so the grid columns match the restored
                 // checkbox states.
-                cklancamento_Click(new object(), new EventArgs());
+                ck_colunas_Click(new object(), new EventArgs());
             }
             catch { }
         }

@@ -211,7 +211,7 @@ namespace estoque
             this.rb_movimentacao.TabIndex = 0;
             this.rb_movimentacao.TabStop = true;
             this.rb_movimentacao.Text = "Com movimentação";
-            this.rb_movimentacao.Click += new System.EventHandler(this.rb_opcao_movimentacao_Click);
+            this.rb_movimentacao.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // rb_sem_movimentacao
             // 
@@ -221,7 +221,7 @@ namespace estoque
             this.rb_sem_movimentacao.Name = "rb_sem_movimentacao";
             this.rb_sem_movimentacao.TabIndex = 1;
             this.rb_sem_movimentacao.Text = "Sem movimentação";
-            this.rb_sem_movimentacao.Click += new System.EventHandler(this.rb_opcao_movimentacao_Click);
+            this.rb_sem_movimentacao.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // rb_tudo
             // 
@@ -231,7 +231,7 @@ namespace estoque
             this.rb_tudo.Name = "rb_tudo";
             this.rb_tudo.TabIndex = 2;
             this.rb_tudo.Text = "Tudo";
-            this.rb_tudo.Click += new System.EventHandler(this.rb_opcao_movimentacao_Click);
+            this.rb_tudo.Click += new System.EventHandler(this.rb_filtro_movimentacao_Click);
             // 
             // btn_colunas
             // 

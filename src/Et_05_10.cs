@@ -278,7 +278,7 @@ namespace estoque
         {
         }
 
-        private void rb_opcao_movimentacao_Click(object sender, EventArgs e)
+        private void rb_filtro_movimentacao_Click(object sender, EventArgs e)
         {
             // All three are reset first, so exactly the checked option is highlighted, whichever
             // button raised the event.

@@ -415,7 +415,7 @@ namespace Estoque.Tests
                 Assert.True(Campo<painel_com_bordas>(tela, "panelColunas").Visible);
                 CheckBox valor = Campo<CheckBox>(tela, "ckvalor");
                 valor.Checked = false;
-                Chama(tela, "cklancamento_Click", valor, EventArgs.Empty);
+                Chama(tela, "ck_colunas_Click", valor, EventArgs.Empty);
                 Assert.False(Grade(tela).Columns["valor"].Visible);
                 Assert.True(Grade(tela).Columns["custo_medio"].Visible);
                 Chama(tela, "lbl_fechar_colunas_Click", null, EventArgs.Empty);

@@ -92,7 +92,7 @@ namespace Estoque.Tests
                 foreach (RadioButton escolhida in Enumerable.Reverse(opcoes))
                 {
                     escolhida.Checked = true;
-                    Chama(tela, "rb_opcao_movimentacao_Click", escolhida, EventArgs.Empty);
+                    Chama(tela, "rb_filtro_movimentacao_Click", escolhida, EventArgs.Empty);
                     Assert.All(opcoes, o => Assert.Equal(o == escolhida ? Color.Maroon : Color.RoyalBlue, o.ForeColor));
                 }
             }
