@@ -1028,7 +1028,7 @@ namespace estoque
             this.rb_acerto_estoque.TabStop = true;
             this.rb_acerto_estoque.Text = "ACERTO DE ESTOQUE";
             this.rb_acerto_estoque.UseVisualStyleBackColor = false;
-            this.rb_acerto_estoque.CheckedChanged += new System.EventHandler(this.rb_acerto_estoque_CheckedChanged);
+            this.rb_acerto_estoque.CheckedChanged += new System.EventHandler(this.rb_tipo_acerto_CheckedChanged);
             // 
             // rb_zerar_estoque
             // 
@@ -1042,7 +1042,7 @@ namespace estoque
             this.rb_zerar_estoque.TabIndex = 318;
             this.rb_zerar_estoque.Text = "ZERAR ESTOQUE";
             this.rb_zerar_estoque.UseVisualStyleBackColor = false;
-            this.rb_zerar_estoque.CheckedChanged += new System.EventHandler(this.rb_acerto_estoque_CheckedChanged);
+            this.rb_zerar_estoque.CheckedChanged += new System.EventHandler(this.rb_tipo_acerto_CheckedChanged);
             // 
             // rb_acerto_saldo
             // 
@@ -1056,7 +1056,7 @@ namespace estoque
             this.rb_acerto_saldo.TabIndex = 319;
             this.rb_acerto_saldo.Text = "ACERTO DE SALDO DA NOTA";
             this.rb_acerto_saldo.UseVisualStyleBackColor = false;
-            this.rb_acerto_saldo.CheckedChanged += new System.EventHandler(this.rb_acerto_estoque_CheckedChanged);
+            this.rb_acerto_saldo.CheckedChanged += new System.EventHandler(this.rb_tipo_acerto_CheckedChanged);
             // 
             // bgCarregaGrupo
             // 
@@ -1075,7 +1075,7 @@ namespace estoque
             this.rb_acerto_lote.TabIndex = 320;
             this.rb_acerto_lote.Text = "ACERTO DE LOTE";
             this.rb_acerto_lote.UseVisualStyleBackColor = false;
-            this.rb_acerto_lote.CheckedChanged += new System.EventHandler(this.rb_acerto_estoque_CheckedChanged);
+            this.rb_acerto_lote.CheckedChanged += new System.EventHandler(this.rb_tipo_acerto_CheckedChanged);
             // 
             // pedidoBindingSource
             // 

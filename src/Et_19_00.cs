@@ -1345,7 +1345,7 @@ namespace estoque
         /// type 2, and other users must pass authorization first. The user type is read from
         /// empresa_senhas, so that user row must exist.
         /// </summary>
-        private void rb_acerto_estoque_CheckedChanged(object sender, EventArgs e)
+        private void rb_tipo_acerto_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rb = (RadioButton)sender;
             rb.ForeColor = rb.Checked ? Color.Maroon : Color.White;
