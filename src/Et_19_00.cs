@@ -133,16 +133,16 @@ namespace estoque
         public void Carregar_produto_selecionado(string codigo_produto, bool por_grupo, double qtde)
         {
             comandos_sql cs = new comandos_sql();
-            string sql2 = "";
+            string filtro = "";
 
             
             if (por_grupo)
             {
-                sql2 = " AND e.codigo1 ='" + (codigo_produto ?? "").Replace("'", "''") + "'";
+                filtro = " AND e.codigo1 ='" + (codigo_produto ?? "").Replace("'", "''") + "'";
             }
             else
             {
-                sql2 = " AND e.codigo = '" + (codigo_produto ?? "").Replace("'", "''") + "'";
+                filtro = " AND e.codigo = '" + (codigo_produto ?? "").Replace("'", "''") + "'";
             }
             
             if (por_grupo)
@@ -160,7 +160,7 @@ namespace estoque
 
             DataTable dt = cs.RetornaDataSet("SELECT u.abreviado , e.*,ev.valor AS valor_original, ev.valor, e.custo_mercadoria AS custo_mercadoria_original,  e.custo_medio AS custo_medio_original,e.quantidade AS quantidade_original " +
                                               " FROM estoque e, estoque_venda ev,unidade u " +
-                                              " WHERE e.empresa_id =" + Empresa_id.ToString() + sql2 + " AND ev.empresa_id=" + Empresa_id.ToString() + " AND ev.codigo = e.codigo " +
+                                              " WHERE e.empresa_id =" + Empresa_id.ToString() + filtro + " AND ev.empresa_id=" + Empresa_id.ToString() + " AND ev.codigo = e.codigo " +
                                               " AND ev.tabela = 1 AND u.record_id = e.unidade ").Tables[0];
 
             if (dt.Rows.Count > 0)
@@ -249,13 +249,13 @@ namespace estoque
             {
                 strCodigo.Add("'" + Convert.ToString(dtProdutos.Rows[i]["codigo"]).Replace("'", "''") + "'");
             }
-            string sql2 = " AND e.codigo in (" + string.Join(",", strCodigo) +")";
+            string filtro = " AND e.codigo in (" + string.Join(",", strCodigo) +")";
 
             txtGrupo.Text = "";
 
             DataTable dt_busca = cs.RetornaDataSet("SELECT u.abreviado , e.*,ev.valor AS valor_original, ev.valor, e.custo_mercadoria AS custo_mercadoria_original,  e.custo_medio AS custo_medio_original,e.quantidade AS quantidade_original " +
                                               " FROM estoque e, estoque_venda ev,unidade u " +
-                                              " WHERE e.empresa_id =" + Empresa_id.ToString() + sql2 + " AND ev.empresa_id=" + Empresa_id.ToString() + " AND ev.codigo = e.codigo " +
+                                              " WHERE e.empresa_id =" + Empresa_id.ToString() + filtro + " AND ev.empresa_id=" + Empresa_id.ToString() + " AND ev.codigo = e.codigo " +
                                               " AND ev.tabela = 1 AND u.record_id = e.unidade ").Tables[0];
 
             dt_produtos_acerto.Merge(dt_busca, true);
@@ -367,27 +367,27 @@ namespace estoque
                         // sets quantidade = 4, and the item stores 6 as an exit. With nova_qtde
                         // 15, the difference is +5 and it is stored as an entry. When the
                         // difference is 0, no quantity SQL is produced.
-                        double new_qtde = 0;
+                        double diferenca = 0;
                         if ((double)dt_produtos_acerto.Rows[i]["nova_qtde"] == 0)
                         {
 
-                            new_qtde = Math.Round((double)dt_produtos_acerto.Rows[i]["quantidade"], decimais_qtde) * (-1);
+                            diferenca = Math.Round((double)dt_produtos_acerto.Rows[i]["quantidade"], decimais_qtde) * (-1);
                         }
                         else
                         {
-                            new_qtde = Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"] - (double)dt_produtos_acerto.Rows[i]["quantidade"], decimais_qtde);
+                            diferenca = Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"] - (double)dt_produtos_acerto.Rows[i]["quantidade"], decimais_qtde);
                         }
 
-                        if (new_qtde > 0)
+                        if (diferenca > 0)
                         {
                             update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture);
-                            qtde = new_qtde;
+                            qtde = diferenca;
                             entrada = true;
                         }
-                        else if (new_qtde < 0)
+                        else if (diferenca < 0)
                         {
                             update_estoque1 = "quantidade = " + Math.Round((double)dt_produtos_acerto.Rows[i]["nova_qtde"], decimais_qtde).ToString(CultureInfo.InvariantCulture);
-                            qtde = new_qtde;
+                            qtde = diferenca;
                             entrada = false;
                         }
 
@@ -1019,7 +1019,7 @@ namespace estoque
         private void btn_atualizar_Click(object sender, EventArgs e)
         {
             strConsultas.Clear();
-            Boolean algum_alterado = false;
+            Boolean algum_inalterado = false;
 
             if (dt_produtos_acerto.Rows.Count > 0)
             {
@@ -1030,13 +1030,13 @@ namespace estoque
                         (bool)grid31.Rows[i].Cells["atualizou_quantidade"].Value == false &&
                         (bool)grid31.Rows[i].Cells["atualizou_valor"].Value == false))
                     {
-                        algum_alterado = true;
+                        algum_inalterado = true;
                         grid31.Rows[i].DefaultCellStyle.BackColor = Color.LightSalmon;
                     }
 
                 }
 
-                if (algum_alterado == true)
+                if (algum_inalterado == true)
                 {
                     if (DialogResult.Yes == MessageBox.Show("Existem produtos na grade que estão inalterados!\nCaso continue esses serão descartados!\n\n deseja continuar?",
                         "Atenção!", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -1148,10 +1148,10 @@ namespace estoque
                 {
                     string descricao = "";
                     descricao = txt_motivo.Text;
-                    string sql4 = " INSERT INTO mensagens (empresa_id, tipo, numero, sequencia, descricao, modelo_nota)  VALUES ("
+                    string sql_motivo = " INSERT INTO mensagens (empresa_id, tipo, numero, sequencia, descricao, modelo_nota)  VALUES ("
                                   + Empresa_id.ToString() + ",'19', " + dts4.pedido.Rows[0]["pedido"].ToString() + " , " + Ge_00_00.mestre.Usuario + ", '" + descricao.Replace("'", "''") + "', 0) ";
 
-                    strConsultas.Add(sql4);
+                    strConsultas.Add(sql_motivo);
 
                 }
                 
@@ -1389,9 +1389,9 @@ namespace estoque
 
             if (rb_acerto_lote.Checked)
             {
-                Et_19_20 et_19 = new Et_19_20(true);
-                et_19.ShowDialog();
-                et_19.Dispose();
+                Et_19_20 et_19_20 = new Et_19_20(true);
+                et_19_20.ShowDialog();
+                et_19_20.Dispose();
             }
         }
     }
