@@ -298,9 +298,9 @@ namespace estoque
             ((DataRowView)pedidoBindingSource.Current)["status"] = true;
             ((DataRowView)pedidoBindingSource.Current)["lancamento"] = DateTime.Now;
             ((DataRowView)pedidoBindingSource.Current)["caixa"] = false;
-            ((DataRowView)pedidoBindingSource.Current)["tipo"] = Convert.ToInt32(10);
-            ((DataRowView)pedidoBindingSource.Current)["destino"] = Convert.ToInt32(1);
-            ((DataRowView)pedidoBindingSource.Current)["transferencia"] = Convert.ToInt32(0);
+            ((DataRowView)pedidoBindingSource.Current)["tipo"] = 10;
+            ((DataRowView)pedidoBindingSource.Current)["destino"] = 1;
+            ((DataRowView)pedidoBindingSource.Current)["transferencia"] = 0;
             ((DataRowView)pedidoBindingSource.Current)["transporte_id"] = 0;
             ((DataRowView)pedidoBindingSource.Current)["possui_cupom"] = false;
             ((DataRowView)pedidoBindingSource.Current)["possui_nota"] = false;
@@ -472,13 +472,13 @@ namespace estoque
                 ((DataRowView)pedido_itemBindingSource.Current)["unidade"] = dt_produtos_acerto.Rows[i]["abreviado"];
                 ((DataRowView)pedido_itemBindingSource.Current)["produto"] = dt_produtos_acerto.Rows[i]["nome"].ToString().TrimEnd(null);
                 ((DataRowView)pedido_itemBindingSource.Current)["tipo_produto"] = dt_produtos_acerto.Rows[i]["tipo"];
-                ((DataRowView)pedido_itemBindingSource.Current)["status"] = Convert.ToBoolean(true);
+                ((DataRowView)pedido_itemBindingSource.Current)["status"] = true;
                 ((DataRowView)pedido_itemBindingSource.Current)["marca"] = dt_produtos_acerto.Rows[i]["marca"];
                 ((DataRowView)pedido_itemBindingSource.Current)["unidade_nro"] = dt_produtos_acerto.Rows[i]["unidade"];
                 ((DataRowView)pedido_itemBindingSource.Current)["desconto"] = desconto;
                 ((DataRowView)pedido_itemBindingSource.Current)["teto"] = dt_produtos_acerto.Rows[i]["teto"];
                 ((DataRowView)pedido_itemBindingSource.Current)["estoque_id"] = dt_produtos_acerto.Rows[i]["record_id"];
-                ((DataRowView)pedido_itemBindingSource.Current)["tipo"] = Convert.ToInt32(10);
+                ((DataRowView)pedido_itemBindingSource.Current)["tipo"] = 10;
                 ((DataRowView)pedido_itemBindingSource.Current)["operacao"] = entrada;
                 ((DataRowView)pedido_itemBindingSource.Current)["custo"] = false;
                 ((DataRowView)pedido_itemBindingSource.Current)["despesa"] = 0;
@@ -1238,7 +1238,7 @@ namespace estoque
         private void tvGrupo_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             dt_produtos_acerto.Rows.Clear();
-            Carregar_produto_selecionado(e.Node.Name.ToString(), true,0);
+            Carregar_produto_selecionado(e.Node.Name, true,0);
             tvGrupo.Visible = false;
             lbl_grupo.Text = "Clique na seta azul para vizualizar os grupos";
         }
