@@ -555,8 +555,6 @@ namespace estoque
                 produtos_acertoBindingSource.DataSource = dt_produtos_acerto;
                 grid31.DataSource = produtos_acertoBindingSource;
 
-                ParallelOptions po = new ParallelOptions();
-                po.TaskScheduler = TaskScheduler.FromCurrentSynchronizationContext();
                 // Parallel.Invoke returns only after carrega_parametros has finished, so
                 // dt_parametros is filled before it is read below. The group tree is loaded
                 // separately on the BackgroundWorker.
@@ -656,7 +654,7 @@ namespace estoque
 
         private void gridbusca_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return) gridbusca_DoubleClick(re_05_00.grid31, new EventArgs());
+            if (e.KeyCode == Keys.Return) gridbusca_DoubleClick(re_05_00.grid31, new EventArgs());
             if (e.KeyCode== Keys.Escape)
             {
                 re_05_00.Close();
@@ -1093,7 +1091,7 @@ namespace estoque
         /// </summary>
         private void gera_pedido_conclui_atualizacao()
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
 
             dts4.pedido.Clear();
             dts4.pedido_item.Clear();
@@ -1208,7 +1206,7 @@ namespace estoque
 
         public void txt_codigo_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
             {
                 SendKeys.Send("{TAB}");
             }
