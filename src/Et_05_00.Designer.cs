@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using dataset;
-using estoque;
 using Meus_Controles;
 using Npgsql;
 using padrao;
-using DateTime = System.DateTime;
 
 namespace estoque {
     /// <summary>Movimentação do produto</summary>

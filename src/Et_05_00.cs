@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Windows;
 using Meus_Controles;
 using System.Data.SqlClient;
-using estoque;
 
 namespace estoque
 {

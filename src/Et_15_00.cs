@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
-using estoque;
 using Mestre.classes;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
